@@ -193,9 +193,8 @@ namespace FifaLibrary09
                 bwd.Write(m_PtrToTable[i]);
             }
             m_BasePartII = ComputeBasePartII();
-            // Only the first descriptor receives the new base. Load gives every descriptor the
-            // same value.
-            m_TableDescriptor[0].BasePartII = m_BasePartII;
+            // Every descriptor receives the new base, as Load gives every descriptor the same value.
+            for (int i = 0; i < m_NTables; i++) m_TableDescriptor[i].BasePartII = m_BasePartII;
 
             // write the descriptor part 2
             for (int i = 0; i < m_NTables; i++)
