@@ -30,7 +30,7 @@ namespace Tests
             DbFile again = new DbFile(path);
             Assert.Equal(db.NTables, again.NTables);
             Assert.Equal("Smithson-Longername", again.Table[TI.players].Records[1].StringField[surname]);
-            Assert.Equal("Mario", again.Table[TI.players].Records[0].StringField[1]);
+            Assert.Equal("Mario", again.Table[TI.players].Records[0].StringField[2]);
             Assert.Equal(777, again.Table[TI.players].Records[0].IntField[0]);
             Assert.Equal("Lion Park", again.Table[TI.stadiums].Records[0].StringField[1]);
             Assert.Equal(-1960, again.Table[TI.referees].Records[0].IntField[0]);

@@ -19,7 +19,11 @@ namespace FifaLibrary09
         public const int leagues = 10;
         public const int rewards = 11;
         public const int challenges = 12;
+        public const int countries = 13;
+        public const int teamplayerlinks = 14;
+        public const int career_playerstats = 15;
+        public const int career_playercontract = 16;
 
-        public const int NTables = 13;
+        public const int NTables = 17;
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Reflection;
 
 namespace FifaLibrary09
 {
@@ -178,6 +179,63 @@ namespace FifaLibrary09
                 }
             }
             Records = records;
+        }
+
+        /// <summary>
+        /// The day that a date column counts from.
+        /// </summary>
+        public static readonly DateTime c_BaseDate = new DateTime(1582, 10, 15);
+
+        /// <summary>
+        /// Copies each column of the record into the field of obj named "m_" plus the column
+        /// name, where obj has one: int, bool (not 0), float, string, or DateTime (days from
+        /// c_BaseDate).
+        /// </summary>
+        public void ReadFields(Record record, object obj)
+        {
+            for (int c = 0; c < m_TableDescriptor.NColumns; c++)
+            {
+                FieldInfo field = obj.GetType().GetField("m_" + m_TableDescriptor.ColumnName[c]);
+                if (field == null) continue;
+                int value = record.IntField[c];
+                if (field.FieldType == typeof(string)) field.SetValue(obj, record.StringField[c]);
+                else if (field.FieldType == typeof(bool)) field.SetValue(obj, value != 0);
+                else if (field.FieldType == typeof(float)) field.SetValue(obj, (float)value);
+                else if (field.FieldType == typeof(DateTime)) field.SetValue(obj, c_BaseDate.AddDays(value));
+                else field.SetValue(obj, value);
+            }
+        }
+
+        /// <summary>
+        /// The reverse of ReadFields: writes obj's fields into the columns of the record.
+        /// </summary>
+        public void WriteFields(Record record, object obj)
+        {
+            for (int c = 0; c < m_TableDescriptor.NColumns; c++)
+            {
+                FieldInfo field = obj.GetType().GetField("m_" + m_TableDescriptor.ColumnName[c]);
+                if (field == null) continue;
+                object value = field.GetValue(obj);
+                if (value is string) record.StringField[c] = (string)value;
+                else if (value is bool) record.IntField[c] = (bool)value ? 1 : 0;
+                else if (value is float) record.IntField[c] = (int)(float)value;
+                else if (value is DateTime) record.IntField[c] = ((DateTime)value - c_BaseDate).Days;
+                else if (value is int) record.IntField[c] = (int)value;
+            }
+        }
+
+        /// <summary>
+        /// A new record with every int column at its minimum and every string empty.
+        /// </summary>
+        public Record NewRecord()
+        {
+            Record record = new Record(m_TableDescriptor.NColumns);
+            for (int c = 0; c < m_TableDescriptor.NColumns; c++)
+            {
+                record.IntField[c] = m_TableDescriptor.MinValues[c];
+                record.StringField[c] = "";
+            }
+            return record;
         }
     }
 }

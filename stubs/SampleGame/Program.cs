@@ -3,6 +3,7 @@
 using System;
 using System.IO;
 using FifaLibrary09;
+using Microsoft.Win32;
 
 namespace SampleGame
 {
@@ -26,7 +27,22 @@ namespace SampleGame
         public static void Write(string root)
         {
             Directory.CreateDirectory(Path.Combine(root, "data/cmn"));
+            Directory.CreateDirectory(Path.Combine(root, "data/loc"));
             WriteFifaDb(Path.Combine(root, "data/cmn/fifa.db"));
+            Schema language = Schema.LanguageSchema();
+            WriteDb(Path.Combine(root, "data/loc/eng.db"), language.Descriptors, language.Records);
+            Register(root);
+        }
+
+        /// <summary>
+        /// Writes the key that the game's installer writes, pointing at root.
+        /// </summary>
+        public static void Register(string root)
+        {
+            RegistryKey key = Registry.LocalMachine.CreateSubKey(RegistryInfo.c_Key09);
+            key.SetValue("Install Dir", root);
+            key.SetValue("Language", "eng");
+            key.Close();
         }
 
         /// <summary>
