@@ -1,5 +1,6 @@
 // Stand-in for the FIFA 09 install: writes a small sample game folder through FifaLibrary09's
-// own writers. Usage: SampleGame <folder>
+// own writers, and registers it. Usage: SampleGame <folder>, or SampleGame --register <folder>
+// to register a folder written before.
 using System;
 using System.IO;
 using FifaLibrary09;
@@ -13,8 +14,13 @@ namespace SampleGame
         {
             if (args.Length < 1)
             {
-                Console.WriteLine("usage: SampleGame <folder>");
+                Console.WriteLine("usage: SampleGame [--register] <folder>");
                 return 1;
+            }
+            if (args[0] == "--register")
+            {
+                Register(Path.GetFullPath(args[1]));
+                return 0;
             }
             Write(Path.GetFullPath(args[0]));
             Console.WriteLine("sample game written in " + Path.GetFullPath(args[0]));
