@@ -30,7 +30,7 @@ namespace FifaLibrary09
         // career_playercontract
         public int m_contract_status;
         public float m_wage;
-        public int m_bonus;
+        public float m_bonus;
         public int m_bonus_type;
     }
 }

@@ -1,7 +1,9 @@
 namespace FifaLibrary09
 {
     /// <summary>
-    /// The lists that FifaEnvironment.LoadLists loads, as flags: 31 loads them all.
+    /// The lists that FifaEnvironment.LoadLists loads, as flags: 31 loads the five lists, the
+    /// players as plain Players; with Career they are CareerPlayers with their stats and
+    /// contracts.
     /// </summary>
     [System.Flags]
     public enum EFifaObjects
@@ -10,6 +12,7 @@ namespace FifaLibrary09
         Leagues = 2,
         Stadiums = 4,
         Teams = 8,
-        Players = 16
+        Players = 16,
+        Career = 32
     }
 }

@@ -27,6 +27,9 @@ namespace FifaLibrary09
         private static TeamList s_Teams = new TeamList();
         private static PlayerList s_Players = new PlayerList();
         private static IdArrayList s_FreeAgents = new IdArrayList();
+        private static FifaFat s_Fat;
+        private static bool s_Career;
+        private static string s_GuiExportFolder;
 
         public static string LaunchDir { get { return s_LaunchDir; } }
         public static string ExportFolder { get { return s_ExportFolder; } }
@@ -47,6 +50,10 @@ namespace FifaLibrary09
             set { s_LangDbFileName = value; }
         }
         public static DbFile FifaDb { get { return s_FifaDb; } }
+        /// <summary>
+        /// The index of the game's data archives, once OpenFat has run.
+        /// </summary>
+        public static FifaFat Fat { get { return s_Fat; } }
         public static Language Language { get { return s_Language; } }
         public static UserMessage UserMessages { get { return s_UserMessages; } }
         public static CountryList Countries { get { return s_Countries; } }
@@ -80,6 +87,43 @@ namespace FifaLibrary09
             }
         }
 
+        /// <summary>
+        /// Opens the data archives under the root folder; false when there are none.
+        /// </summary>
+        public static bool OpenFat()
+        {
+            if (s_RootDir == null) return false;
+            s_Fat = new FifaFat(s_RootDir);
+            return s_Fat.NArchives > 0;
+        }
+
+        /// <summary>
+        /// Exports an archived file to a folder the user picks, starting from folder; the folder
+        /// picked becomes the next start folder. False when the file is not archived or the
+        /// user cancels.
+        /// </summary>
+        public static bool AskAndExportFromZdata(string name, ref string folder)
+        {
+            byte[] data = s_Fat == null ? null : s_Fat.GetData(name);
+            if (data == null) return false;
+            FolderBrowserDialog dialog = new FolderBrowserDialog();
+            dialog.Description = "Export " + name + " to";
+            dialog.SelectedPath = folder == null ? s_ExportFolder : folder;
+            if (dialog.ShowDialog() != DialogResult.OK) return false;
+            folder = dialog.SelectedPath;
+            File.WriteAllBytes(Path.Combine(folder, name), data);
+            return true;
+        }
+
+        /// <summary>
+        /// As AskAndExportFromZdata, for the interface files (photos), with a start folder of its
+        /// own.
+        /// </summary>
+        public static bool AskAndExportFromGui(string name)
+        {
+            return AskAndExportFromZdata(name, ref s_GuiExportFolder);
+        }
+
         public static bool OpenFifaDb()
         {
             if (s_FifaDbFileName == null || !File.Exists(s_FifaDbFileName)) return false;
@@ -96,13 +140,13 @@ namespace FifaLibrary09
 
         public static void LoadLists()
         {
-            LoadLists((EFifaObjects)31);
+            LoadLists((EFifaObjects)63);
         }
 
         /// <summary>
         /// Loads the chosen lists from the database, each linked to the lists loaded before it:
-        /// countries, leagues, stadiums, teams, then the players with their teams, would-sign
-        /// teams, career stats and contract.
+        /// countries, leagues, stadiums, teams, then the players with their teams and would-sign
+        /// teams, and with Career their stats and contracts.
         /// </summary>
         public static void LoadLists(EFifaObjects objects)
         {
@@ -122,7 +166,8 @@ namespace FifaLibrary09
             }
             if ((objects & EFifaObjects.Players) != 0)
             {
-                s_Players = (PlayerList)LoadList(new PlayerList(), typeof(CareerPlayer), TI.players, "playerid");
+                s_Career = (objects & EFifaObjects.Career) != 0;
+                s_Players = (PlayerList)LoadList(new PlayerList(), s_Career ? typeof(CareerPlayer) : typeof(Player), TI.players, "playerid");
                 Table players = s_FifaDb.Table[TI.players];
                 s_Players.MaxId = players.TableDescriptor.MaxValues[players.GetColumnIndex("playerid")];
                 foreach (Player player in s_Players)
@@ -130,6 +175,9 @@ namespace FifaLibrary09
                     player.m_Country = s_Countries.SearchCountry(player.m_nationality);
                     player.m_WouldSignTeam = (Team)s_Teams.SearchId(player.m_wouldsignfor);
                     player.m_WouldNotSignTeam = (Team)s_Teams.SearchId(player.m_wouldnotsignfor);
+                    player.m_Shoes = new Shoes(player.m_shoetypecode);
+                    // his own files are named after the id he is loaded with
+                    player.ChangeId();
                 }
                 Table links = s_FifaDb.Table[TI.teamplayerlinks];
                 foreach (Record record in links.Records)
@@ -138,8 +186,11 @@ namespace FifaLibrary09
                     Player player = (Player)s_Players.SearchId(record.IntField[links.GetColumnIndex("playerid")]);
                     if (team != null && player != null) team.AddTeamPlayer(player);
                 }
-                LoadCareer(TI.career_playerstats, true);
-                LoadCareer(TI.career_playercontract, false);
+                if (s_Career)
+                {
+                    LoadCareer(TI.career_playerstats, true);
+                    LoadCareer(TI.career_playercontract, false);
+                }
                 s_FreeAgents = new IdArrayList();
                 foreach (Player player in s_Players)
                     if (player.m_PlayingForTeams.Count == 0) s_FreeAgents.InsertId(player);
@@ -173,7 +224,7 @@ namespace FifaLibrary09
 
         /// <summary>
         /// Writes every loaded object back into its records, rebuilds the links, career stats
-        /// and contracts from the players, and saves the database.
+        /// and contracts from the players, and saves the database and the changed archives.
         /// </summary>
         public static void SaveFifaDb()
         {
@@ -195,9 +246,13 @@ namespace FifaLibrary09
                 }
             }
             links.Records = (Record[])records.ToArray(typeof(Record));
-            SaveCareer(TI.career_playerstats, true);
-            SaveCareer(TI.career_playercontract, false);
+            if (s_Career)
+            {
+                SaveCareer(TI.career_playerstats, true);
+                SaveCareer(TI.career_playercontract, false);
+            }
             s_FifaDb.Save(s_FifaDbFileName);
+            if (s_Fat != null) s_Fat.Save();
         }
 
         private static void SaveList(IdArrayList list, int tableIndex, string idColumn)

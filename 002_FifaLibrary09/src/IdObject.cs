@@ -47,6 +47,15 @@ namespace FifaLibrary09
         }
 
         /// <summary>
+        /// Whether the object passes a filter of the pick-up lists whose chosen value is value;
+        /// by default only the value itself passes.
+        /// </summary>
+        public virtual bool MatchFilter(IdObject value)
+        {
+            return value == this;
+        }
+
+        /// <summary>
         /// A copy whose record is a copy too, so that both can be saved.
         /// </summary>
         public virtual IdObject Clone()

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.IO;
 
 namespace FifaLibrary09
 {
@@ -6,6 +8,14 @@ namespace FifaLibrary09
     /// A player of the players table. Each public field m_xxx is the column xxx of his record;
     /// the objects (m_Country, his teams, the would-sign teams) are linked by FifaEnvironment
     /// after the lists are loaded.
+    /// His textures live in the data archives (FifaEnvironment.Fat). A player with a specific
+    /// head has his own files, named after his id: m228__ID.o (head model), face_ID.fsh,
+    /// haircolor_ID.tga, hairalfa_ID.tga. Any other player, and a specific one missing a file,
+    /// gets generic textures built from his codes: face_SKINTYPE.fsh (grey levels) tinted with
+    /// the face tone, with facialhair_TYPE.tga (a mask in its alpha) drawn over it in the facial
+    /// hair colour; hair_HAIRTYPE.tga (grey levels) tinted with the hair colour and
+    /// hairalfa_HAIRTYPE.tga. The eyes are eyes_EYECOLORID.fsh for every player. His photo is
+    /// photo_ID.fsh, or when he has none a picture made from his face and hair textures.
     /// </summary>
     public class Player : IdObject
     {
@@ -138,6 +148,7 @@ namespace FifaLibrary09
         public TeamList m_PlayingForTeams = new TeamList();
         public Team m_WouldSignTeam;
         public Team m_WouldNotSignTeam;
+        public Shoes m_Shoes;
 
         public override string ToString()
         {
@@ -150,12 +161,27 @@ namespace FifaLibrary09
         }
 
         /// <summary>
-        /// A copy that plays for no team; the caller gives it its id.
+        /// A team lets his players pass, a country its players, a head type (Generic or
+        /// Specific, ePlayerHeadType) the players with such a head, a player himself.
+        /// </summary>
+        public override bool MatchFilter(IdObject value)
+        {
+            if (value is Team) return IsPlayingFor((Team)value);
+            if (value is Country) return m_Country == value;
+            if (value is IdString)
+                return value.Id == (int)(HasSpecificHeadModel ? ePlayerHeadType.Specific : ePlayerHeadType.Generic);
+            return base.MatchFilter(value);
+        }
+
+        /// <summary>
+        /// A copy that plays for no team and has no files of his own; the caller gives it its
+        /// id.
         /// </summary>
         public override IdObject Clone()
         {
             Player clone = (Player)base.Clone();
             clone.m_PlayingForTeams = new TeamList();
+            clone.m_FilesId = -1;
             return clone;
         }
 
@@ -215,5 +241,346 @@ namespace FifaLibrary09
             }
             m_overallrating = GetAverageRoleAttribute();
         }
+
+        #region Textures
+
+        /// <summary>
+        /// The colours that tint the grey generic textures, by code.
+        /// </summary>
+        private static readonly Color[] s_HairColors = {
+            Color.FromArgb(220, 190, 110), Color.FromArgb(30, 25, 20), Color.FromArgb(170, 130, 70), Color.FromArgb(70, 45, 25),
+            Color.FromArgb(240, 220, 160), Color.FromArgb(150, 100, 60), Color.FromArgb(110, 70, 35), Color.FromArgb(170, 70, 30),
+            Color.FromArgb(235, 235, 235), Color.FromArgb(140, 140, 140), Color.FromArgb(40, 150, 60), Color.FromArgb(120, 50, 160) };
+        private static readonly Color[] s_FaceTones = {
+            Color.FromArgb(240, 200, 180), Color.FromArgb(245, 205, 190), Color.FromArgb(235, 185, 165), Color.FromArgb(235, 185, 165),
+            Color.FromArgb(240, 210, 170), Color.FromArgb(225, 190, 150), Color.FromArgb(205, 165, 120), Color.FromArgb(205, 165, 120),
+            Color.FromArgb(170, 120, 80), Color.FromArgb(130, 85, 55), Color.FromArgb(90, 60, 40) };
+        private static readonly Color[] s_FacialHairColors = {
+            Color.FromArgb(30, 25, 20), Color.FromArgb(220, 190, 110), Color.FromArgb(70, 45, 25), Color.FromArgb(240, 220, 160),
+            Color.FromArgb(150, 100, 60), Color.FromArgb(110, 70, 35), Color.FromArgb(170, 70, 30) };
+
+        public bool m_HasSpecificPhoto;
+        private Bitmap m_FaceTexture;
+        private Tga m_HairColorTextureTga;
+        private Tga m_HairAlfaTextureTga;
+        private Bitmap m_EyesTexture;
+        private int m_FilesId = -1;
+
+        /// <summary>
+        /// The first picture of an archived .fsh file, or null when it is not archived.
+        /// </summary>
+        internal static Bitmap GetFshBitmap(string name)
+        {
+            byte[] data = FifaEnvironment.Fat == null ? null : FifaEnvironment.Fat.GetData(name);
+            return data == null ? null : new Fsh(data).GetBitmap(0);
+        }
+
+        private static Tga GetTga(string name)
+        {
+            byte[] data = FifaEnvironment.Fat == null ? null : FifaEnvironment.Fat.GetData(name);
+            return data == null ? null : new Tga(new MemoryStream(data));
+        }
+
+        private static byte[] ToBytes(Fsh fsh)
+        {
+            MemoryStream stream = new MemoryStream();
+            fsh.Save(stream);
+            return stream.ToArray();
+        }
+
+        private static byte[] ToBytes(Tga tga)
+        {
+            MemoryStream stream = new MemoryStream();
+            tga.Save(stream);
+            return stream.ToArray();
+        }
+
+        /// <summary>
+        /// A copy of the grey bitmap with each colour multiplied by the tint; null for null.
+        /// </summary>
+        private static Bitmap Tint(Bitmap grey, Color tint)
+        {
+            if (grey == null) return null;
+            byte[] pixels = FshUtil.ReadBgra(grey);
+            for (int i = 0; i < pixels.Length; i += 4)
+            {
+                pixels[i] = (byte)(pixels[i] * tint.B / 255);
+                pixels[i + 1] = (byte)(pixels[i + 1] * tint.G / 255);
+                pixels[i + 2] = (byte)(pixels[i + 2] * tint.R / 255);
+            }
+            return FshUtil.CreateBitmap(grey.Width, grey.Height, pixels);
+        }
+
+        private static Color PaletteColor(Color[] palette, int code)
+        {
+            return palette[code >= 0 && code < palette.Length ? code : 0];
+        }
+
+        /// <summary>
+        /// The file names of his own files, by the id they were saved under.
+        /// </summary>
+        private static string SpecificFileName(string radix, int id, string extension)
+        {
+            return radix + id.ToString() + extension;
+        }
+
+        public bool HasSpecificHeadModel
+        {
+            get { return FifaEnvironment.Fat != null && FifaEnvironment.Fat.GetFile(SpecificHeadModelFileName()) != null; }
+        }
+
+        public string SpecificHeadModelFileName()
+        {
+            return SpecificFileName("m228__", Id, ".o");
+        }
+
+        /// <summary>
+        /// The archived face texture he shows: his own, or the generic one of his skin type.
+        /// </summary>
+        public string FaceTextureFileName()
+        {
+            string name = SpecificFileName("face_", Id, ".fsh");
+            if (HasSpecificHeadModel && FifaEnvironment.Fat.GetFile(name) != null) return name;
+            return "face_" + m_skintypecode.ToString() + ".fsh";
+        }
+
+        public string HairColorTextureFileName()
+        {
+            string name = SpecificFileName("haircolor_", Id, ".tga");
+            if (HasSpecificHeadModel && FifaEnvironment.Fat.GetFile(name) != null) return name;
+            return "hair_" + m_hairtypecode.ToString() + ".tga";
+        }
+
+        public string HairAlfaTextureFileName()
+        {
+            string name = SpecificFileName("hairalfa_", Id, ".tga");
+            if (HasSpecificHeadModel && FifaEnvironment.Fat.GetFile(name) != null) return name;
+            return "hairalfa_" + m_hairtypecode.ToString() + ".tga";
+        }
+
+        public string GetPhotoBaseFileName()
+        {
+            return SpecificFileName("photo_", Id, ".fsh");
+        }
+
+        /// <summary>
+        /// His face texture: his own when he has a specific head and one is archived, else the
+        /// generic one of his codes. Kept until CleanFaceTexture.
+        /// </summary>
+        public Bitmap GetFaceTexture()
+        {
+            if (m_FaceTexture != null) return m_FaceTexture;
+            string name = FaceTextureFileName();
+            if (name.StartsWith("face_" + Id.ToString() + "."))
+                return m_FaceTexture = GetFshBitmap(name);
+            m_FaceTexture = Tint(GetFshBitmap(name), PaletteColor(s_FaceTones, m_facetonecode));
+            Tga facialHair = GetTga("facialhair_" + m_facialhairtypecode.ToString() + ".tga");
+            if (m_FaceTexture != null && facialHair != null)
+            {
+                Bitmap mask = new Bitmap(facialHair.Bitmap, m_FaceTexture.Size);
+                Color color = PaletteColor(s_FacialHairColors, m_facialhaircolorcode);
+                byte[] face = FshUtil.ReadBgra(m_FaceTexture);
+                byte[] alfa = FshUtil.ReadBgra(mask);
+                for (int i = 0; i < face.Length; i += 4)
+                {
+                    int a = alfa[i + 3];
+                    face[i] = (byte)((face[i] * (255 - a) + color.B * a) / 255);
+                    face[i + 1] = (byte)((face[i + 1] * (255 - a) + color.G * a) / 255);
+                    face[i + 2] = (byte)((face[i + 2] * (255 - a) + color.R * a) / 255);
+                }
+                FshUtil.WriteBgra(m_FaceTexture, face);
+            }
+            return m_FaceTexture;
+        }
+
+        public bool SetFaceTexture(Fsh fsh)
+        {
+            if (FifaEnvironment.Fat == null || fsh == null) return false;
+            FifaEnvironment.Fat.SetData(SpecificFileName("face_", Id, ".fsh"), ToBytes(fsh));
+            CleanFaceTexture();
+            return true;
+        }
+
+        public bool SetFaceTexture(Bitmap bitmap)
+        {
+            return bitmap != null && SetFaceTexture(new Fsh(bitmap));
+        }
+
+        public bool DeleteFaceTexture()
+        {
+            CleanFaceTexture();
+            return FifaEnvironment.Fat != null && FifaEnvironment.Fat.Delete(SpecificFileName("face_", Id, ".fsh"));
+        }
+
+        /// <summary>
+        /// His hair colour texture: his own, or the generic one of his hair type tinted with his
+        /// hair colour. Kept until CleanHairTexture.
+        /// </summary>
+        public Tga HairColorTextureTga
+        {
+            get
+            {
+                if (m_HairColorTextureTga != null) return m_HairColorTextureTga;
+                string name = HairColorTextureFileName();
+                Tga tga = GetTga(name);
+                if (tga != null && name.StartsWith("hair_"))
+                    tga = new Tga(Tint(tga.Bitmap, PaletteColor(s_HairColors, m_haircolorcode)));
+                return m_HairColorTextureTga = tga;
+            }
+        }
+
+        public Tga HairAlfaTextureTga
+        {
+            get
+            {
+                if (m_HairAlfaTextureTga == null) m_HairAlfaTextureTga = GetTga(HairAlfaTextureFileName());
+                return m_HairAlfaTextureTga;
+            }
+        }
+
+        public Bitmap GetHairColorTexture()
+        {
+            return HairColorTextureTga == null ? null : HairColorTextureTga.Bitmap;
+        }
+
+        public Bitmap GetHairAlfaTexture()
+        {
+            return HairAlfaTextureTga == null ? null : HairAlfaTextureTga.Bitmap;
+        }
+
+        /// <summary>
+        /// Null deletes his own hair colour texture.
+        /// </summary>
+        public bool SetHairColorTexture(Tga tga)
+        {
+            return SetTga("haircolor_", tga);
+        }
+
+        public bool SetHairAlfaTexture(Tga tga)
+        {
+            return SetTga("hairalfa_", tga);
+        }
+
+        private bool SetTga(string radix, Tga tga)
+        {
+            if (FifaEnvironment.Fat == null) return false;
+            CleanHairTexture();
+            if (tga == null)
+                return FifaEnvironment.Fat.Delete(SpecificFileName(radix, Id, ".tga"));
+            FifaEnvironment.Fat.SetData(SpecificFileName(radix, Id, ".tga"), ToBytes(tga));
+            return true;
+        }
+
+        public bool DeleteHairColorTexture()
+        {
+            return SetHairColorTexture(null);
+        }
+
+        public bool DeleteHairAlfaTexture()
+        {
+            return SetHairAlfaTexture(null);
+        }
+
+        /// <summary>
+        /// The hair colour texture with the alpha of the hair parts 4 (red channel of the alpha
+        /// texture) and 5 (green channel).
+        /// </summary>
+        public Bitmap GetHairPart4Texture()
+        {
+            return GetHairPartTexture(2);
+        }
+
+        public Bitmap GetHairPart5Texture()
+        {
+            return GetHairPartTexture(1);
+        }
+
+        private Bitmap GetHairPartTexture(int channel)
+        {
+            if (GetHairColorTexture() == null || GetHairAlfaTexture() == null) return null;
+            Bitmap bitmap = (Bitmap)GetHairColorTexture().Clone();
+            FshUtil.GetAlfaFromChannel(bitmap, GetHairAlfaTexture(), channel);
+            return bitmap;
+        }
+
+        public static Bitmap GetEyesTexture(int eyeColorId)
+        {
+            return GetFshBitmap("eyes_" + eyeColorId.ToString() + ".fsh");
+        }
+
+        private Bitmap GetEyesTexture()
+        {
+            if (m_EyesTexture == null) m_EyesTexture = GetEyesTexture(m_eyecolorid);
+            return m_EyesTexture;
+        }
+
+        public void CleanFaceTexture()
+        {
+            m_FaceTexture = null;
+        }
+
+        public void CleanHairTexture()
+        {
+            m_HairColorTextureTga = null;
+            m_HairAlfaTextureTga = null;
+        }
+
+        public void CleanEyesTexture()
+        {
+            m_EyesTexture = null;
+        }
+
+        /// <summary>
+        /// His own photo, or when he has none a 128 x 128 picture of his face texture's middle
+        /// with his hair colour over the top of it.
+        /// </summary>
+        public Bitmap GetPhoto()
+        {
+            Bitmap photo = GetFshBitmap(GetPhotoBaseFileName());
+            m_HasSpecificPhoto = photo != null;
+            if (photo != null) return photo;
+            Bitmap face = GetFaceTexture();
+            if (face == null) return null;
+            photo = new Bitmap(128, 128, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            FifaUtil.RemapRectangle(face, new Rectangle(face.Width / 4, 0, face.Width / 2, face.Height), photo, new Rectangle(0, 0, 128, 128));
+            Bitmap hair = GetHairPart4Texture();
+            if (hair != null)
+            {
+                using (Graphics g = Graphics.FromImage(photo))
+                    g.DrawImage(hair, new Rectangle(0, 0, 128, 40));
+            }
+            return photo;
+        }
+
+        public bool SetPhoto(Fsh fsh)
+        {
+            if (FifaEnvironment.Fat == null || fsh == null) return false;
+            FifaEnvironment.Fat.SetData(GetPhotoBaseFileName(), ToBytes(fsh));
+            m_HasSpecificPhoto = true;
+            return true;
+        }
+
+        public bool SetPhoto(Bitmap bitmap)
+        {
+            return bitmap != null && SetPhoto(new Fsh(bitmap));
+        }
+
+        /// <summary>
+        /// After his id changed (IdArrayList.ChangeId), his own files take the new id. The first
+        /// call only notes the id his files are named after.
+        /// </summary>
+        public void ChangeId()
+        {
+            if (m_FilesId >= 0 && m_FilesId != Id && FifaEnvironment.Fat != null)
+            {
+                string[] radixes = { "m228__", "face_", "haircolor_", "hairalfa_", "photo_" };
+                string[] extensions = { ".o", ".fsh", ".tga", ".tga", ".fsh" };
+                for (int i = 0; i < radixes.Length; i++)
+                    FifaEnvironment.Fat.Rename(SpecificFileName(radixes[i], m_FilesId, extensions[i]), SpecificFileName(radixes[i], Id, extensions[i]));
+            }
+            m_FilesId = Id;
+        }
+
+        #endregion
     }
 }

@@ -10,6 +10,14 @@ namespace FifaLibrary09
         public Country m_Country;
         public IdArrayList m_Players = new IdArrayList();
 
+        /// <summary>
+        /// The logo archived as logo_TEAMID.fsh, or null when there is none.
+        /// </summary>
+        public System.Drawing.Bitmap GetGameLogo()
+        {
+            return Player.GetFshBitmap("logo_" + Id.ToString() + ".fsh");
+        }
+
         public override string ToString()
         {
             return m_teamname;

@@ -37,6 +37,8 @@ namespace SampleGame
             WriteFifaDb(Path.Combine(root, "data/cmn/fifa.db"));
             Schema language = Schema.LanguageSchema();
             WriteDb(Path.Combine(root, "data/loc/eng.db"), language.Descriptors, language.Records);
+            SampleArchives.Write(root);
+            SampleAudio.Write(root);
             Register(root);
         }
 
