@@ -128,14 +128,23 @@ namespace Tests
         [Fact]
         public void NewExportFolderIsUsedAfterInitialize()
         {
-            RegistryKey key = Registry.CurrentUser.CreateSubKey(UserMessage.c_OptionsKey);
             string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            RegistryKey key = Registry.CurrentUser.CreateSubKey(UserMessage.c_OptionsKey);
             key.SetValue("ExportFolder", folder);
-            FifaEnvironment.Initialize();
-            key.DeleteValue("ExportFolder");
             key.Close();
-            Assert.Equal(folder, FifaEnvironment.ExportFolder);
-            Assert.True(System.IO.Directory.Exists(folder + "/Temp"));
+            try
+            {
+                FifaEnvironment.Initialize();
+                Assert.Equal(folder, FifaEnvironment.ExportFolder);
+                Assert.True(System.IO.Directory.Exists(folder + "/Temp"));
+            }
+            finally
+            {
+                key = Registry.CurrentUser.CreateSubKey(UserMessage.c_OptionsKey);
+                key.DeleteValue("ExportFolder");
+                key.Close();
+                System.IO.Directory.Delete(folder, true);
+            }
         }
     }
 }

@@ -30,14 +30,16 @@ namespace Tests
         {
             if (m_OldInstallDir != null) SampleGame.Program.Register(m_OldInstallDir);
             else Unregister();
+            Directory.Delete(Root, true);
         }
 
         /// <summary>
-        /// Initialize, open both databases and load the lists, as the programs do.
+        /// Initialize, open the archives, both databases and load the lists, as the programs do.
         /// </summary>
         public static void Open()
         {
             FifaEnvironment.Initialize();
+            FifaEnvironment.OpenFat();
             if (!FifaEnvironment.OpenFifaDb() || !FifaEnvironment.OpenLangDb())
                 throw new InvalidOperationException("sample game not opened");
             FifaEnvironment.LoadLists();

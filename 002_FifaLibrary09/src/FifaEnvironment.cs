@@ -124,6 +124,29 @@ namespace FifaLibrary09
             return AskAndExportFromZdata(name, ref s_GuiExportFolder);
         }
 
+        /// <summary>
+        /// Asks for a head model file, starting from folder (the folder picked becomes the next
+        /// start folder); null when nothing is chosen or the file is not a head model.
+        /// </summary>
+        public static string BrowseAndCheckModel(ref string folder)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "model files (*.o)|*.o";
+            dialog.Title = "Open 3D Model file";
+            dialog.InitialDirectory = folder == null ? s_ExportFolder : folder;
+            if (dialog.ShowDialog() != DialogResult.OK) return null;
+            folder = Path.GetDirectoryName(dialog.FileName);
+            try
+            {
+                new Head3D(dialog.FileName, new string[4], null);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+            return dialog.FileName;
+        }
+
         public static bool OpenFifaDb()
         {
             if (s_FifaDbFileName == null || !File.Exists(s_FifaDbFileName)) return false;

@@ -11,11 +11,13 @@ namespace FifaLibrary09
     /// His textures live in the data archives (FifaEnvironment.Fat). A player with a specific
     /// head has his own files, named after his id: m228__ID.o (head model), face_ID.fsh,
     /// haircolor_ID.tga, hairalfa_ID.tga. Any other player, and a specific one missing a file,
-    /// gets generic textures built from his codes: face_SKINTYPE.fsh (grey levels) tinted with
+    /// gets generic textures built from his codes: skin_SKINTYPE.fsh (grey levels) tinted with
     /// the face tone, with facialhair_TYPE.tga (a mask in its alpha) drawn over it in the facial
     /// hair colour; hair_HAIRTYPE.tga (grey levels) tinted with the hair colour and
-    /// hairalfa_HAIRTYPE.tga. The eyes are eyes_EYECOLORID.fsh for every player. His photo is
+    /// hairmask_HAIRTYPE.tga. The eyes are eyes_EYECOLORID.fsh for every player. His photo is
     /// photo_ID.fsh, or when he has none a picture made from his face and hair textures.
+    /// His head model is his own m228__ID.o, or the generic head_HEADTYPE.o with the hair of
+    /// hair_HAIRTYPE.o.
     /// </summary>
     public class Player : IdObject
     {
@@ -47,11 +49,11 @@ namespace FifaLibrary09
         public int m_accessoryid3;
         public int m_accessoryid4;
         public int m_accessoryid5;
-        public int m_accessorycolor1;
-        public int m_accessorycolor2;
-        public int m_accessorycolor3;
-        public int m_accessorycolor4;
-        public int m_accessorycolor5;
+        public int m_accessorycolor1 = 1;
+        public int m_accessorycolor2 = 1;
+        public int m_accessorycolor3 = 1;
+        public int m_accessorycolor4 = 1;
+        public int m_accessorycolor5 = 1;
         public int m_shoetypecode;
         public int m_shoecolorcode1;
         public int m_weakfootability = 3;
@@ -341,7 +343,7 @@ namespace FifaLibrary09
         {
             string name = SpecificFileName("face_", Id, ".fsh");
             if (HasSpecificHeadModel && FifaEnvironment.Fat.GetFile(name) != null) return name;
-            return "face_" + m_skintypecode.ToString() + ".fsh";
+            return "skin_" + m_skintypecode.ToString() + ".fsh";
         }
 
         public string HairColorTextureFileName()
@@ -355,7 +357,7 @@ namespace FifaLibrary09
         {
             string name = SpecificFileName("hairalfa_", Id, ".tga");
             if (HasSpecificHeadModel && FifaEnvironment.Fat.GetFile(name) != null) return name;
-            return "hairalfa_" + m_hairtypecode.ToString() + ".tga";
+            return "hairmask_" + m_hairtypecode.ToString() + ".tga";
         }
 
         public string GetPhotoBaseFileName()
@@ -579,6 +581,97 @@ namespace FifaLibrary09
                     FifaEnvironment.Fat.Rename(SpecificFileName(radixes[i], m_FilesId, extensions[i]), SpecificFileName(radixes[i], Id, extensions[i]));
             }
             m_FilesId = Id;
+        }
+
+        #endregion
+
+        #region Head model
+
+        /// <summary>
+        /// The head built by the last CreateHead3D, null when it failed.
+        /// </summary>
+        public static Head3D s_Head3D;
+
+        /// <summary>
+        /// Writes an archived model into a file; false when it is not archived.
+        /// </summary>
+        private static bool ExtractModel(string name, string fileName)
+        {
+            byte[] data = FifaEnvironment.Fat == null ? null : FifaEnvironment.Fat.GetData(name);
+            if (data == null) return false;
+            File.WriteAllBytes(fileName, data);
+            return true;
+        }
+
+        /// <summary>
+        /// The model he resolves to: his own, else the generic head of his head code with the
+        /// hair of his hair code. The textures are the names given; null when a model is
+        /// missing.
+        /// </summary>
+        private Head3D GetHeadModel(string[] textureFileNames, string tempFileName)
+        {
+            if (ExtractModel(SpecificHeadModelFileName(), tempFileName))
+                return new Head3D(tempFileName, textureFileNames, null);
+            if (!ExtractModel("head_" + m_headtypecode.ToString() + ".o", tempFileName)) return null;
+            Head3D head = new Head3D(tempFileName, textureFileNames, null);
+            if (ExtractModel("hair_" + m_hairtypecode.ToString() + ".o", tempFileName))
+            {
+                Head3D hair = new Head3D(tempFileName, textureFileNames, null);
+                if (head.CanMergeHair(hair)) head.MergeHair(hair);
+            }
+            return head;
+        }
+
+        public Head3D GetHeadModel()
+        {
+            return GetHeadModel(new string[4], Path.Combine(FifaEnvironment.TempFolder, "model.o"));
+        }
+
+        /// <summary>
+        /// Builds his head into s_Head3D and writes it as a .x file, with his eyes, face and
+        /// hair textures as .png files beside it; false, with s_Head3D null, when a model is
+        /// missing or unreadable.
+        /// </summary>
+        public bool CreateHead3D(string xFile)
+        {
+            s_Head3D = null;
+            string folder = Path.GetDirectoryName(xFile);
+            string radix = Path.GetFileNameWithoutExtension(xFile);
+            string[] names = { radix + "_eyes.png", radix + "_face.png", radix + "_hair4.png", radix + "_hair5.png" };
+            Bitmap[] textures = { GetEyesTexture(), GetFaceTexture(), GetHairPart4Texture(), GetHairPart5Texture() };
+            for (int i = 0; i < names.Length; i++)
+            {
+                if (textures[i] != null) textures[i].Save(Path.Combine(folder, names[i]), System.Drawing.Imaging.ImageFormat.Png);
+                else File.Delete(Path.Combine(folder, names[i]));
+            }
+            try
+            {
+                s_Head3D = GetHeadModel(names, Path.Combine(folder, radix + ".o"));
+            }
+            catch (Exception)
+            {
+                s_Head3D = null;
+            }
+            if (s_Head3D == null) return false;
+            s_Head3D.SaveXFile(xFile);
+            return true;
+        }
+
+        /// <summary>
+        /// His own head model becomes the model file, which makes his head specific.
+        /// </summary>
+        public void SetHeadModel(string fileName)
+        {
+            FifaEnvironment.Fat.SetData(SpecificHeadModelFileName(), File.ReadAllBytes(fileName));
+            CleanFaceTexture();
+            CleanHairTexture();
+        }
+
+        public bool DeleteHeadModel()
+        {
+            CleanFaceTexture();
+            CleanHairTexture();
+            return FifaEnvironment.Fat.Delete(SpecificHeadModelFileName());
         }
 
         #endregion

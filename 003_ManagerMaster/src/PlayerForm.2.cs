@@ -255,7 +255,7 @@ namespace ManagerMaster
 
                 int diff = (newvalue - oldvalue);
 
-                if (diff == 0) return;
+                if (diff == 0) { m_OverallSema = true; return; }
 
                 // Each group average moves by the same diff and is capped at 99, e.g. 97 + 5 gives
                 // 99. Setting a group value fires that group's handler, which shifts its sliders

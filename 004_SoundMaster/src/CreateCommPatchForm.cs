@@ -751,9 +751,9 @@ namespace SoundMaster
 			// Level 9 is the highest deflate level; it is slower but makes the smallest patch.
 			zipStream.SetLevel(9); // maximum compression
 
-			// create a new dataset etc object
+			// empty both tables of the dataset, kept from an earlier click
 			speechPatchDataSet.Tables[0].Clear();
-			speechPatchDataSet.Tables.Add("Patch");
+			speechPatchDataSet.Tables[1].Clear();
 			
 			// add info to dataset Patch
 			DataRow dr = speechPatchDataSet.Tables[1].NewRow();

@@ -284,7 +284,7 @@ namespace SoundMaster
 				m_UserMessages.ShowMessage(10025);
 				return false;
 			}
-			ICSharpCode.SharpZipLib.Checksums.Crc32 crc = new ICSharpCode.SharpZipLib.Checksums.Crc32();
+			ICSharpCode.SharpZipLib.Checksum.Crc32 crc = new ICSharpCode.SharpZipLib.Checksum.Crc32();
 
 			//read file to Stream
 			byte[] inputStreamArray = new byte[inputStream.Length];

@@ -967,10 +967,14 @@ namespace SoundMaster
 					switch(m_CurrentEditing)
 					{
 						case 1:
-							// For chants the converted file is left where conversion put it.
+							// For chants the converted file replaces the chant in the audio folder.
 							newFileName = ConvertWavToAsf(m_EditFileName);
 							if(newFileName != null)
+							{
+								File.Copy(newFileName, m_AudioFolder + @"\" + Path.GetFileName(newFileName), true);
+								File.Delete(newFileName);
 								statusBar.Text = m_EditFileName + " Imported";
+							}
 							else
 								statusBar.Text = "Failed to convert " + m_EditFileName;
 							break;

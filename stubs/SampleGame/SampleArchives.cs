@@ -1,7 +1,7 @@
 // Part of the stand-in for the FIFA 09 install: the data archives of the sample game.
-// data/zdata_00.big holds the generic textures and head models for every code the sample's
-// players use (and every hair code), the shoes, the team logos and the own files of player 1,
-// who has a specific head; data/zdata_01.big is the last archive, where imports go. The pictures
+// data/zdata_00.big holds the generic textures and head models of every head and hair code,
+// the shoes, the team logos and the own files of player 1, who has a specific head;
+// data/zdata_01.big is the last archive, where imports go. The pictures
 // are plain gradients and shapes.
 using System;
 using System.Drawing;
@@ -18,13 +18,13 @@ namespace SampleGame
             Directory.CreateDirectory(dataDir);
             FifaBigFile zdata = new FifaBigFile(Path.Combine(dataDir, "zdata_00.big"));
             for (int skin = 0; skin < 3; skin++)
-                Add(zdata, "face_" + skin + ".fsh", Fsh(Gradient(512, 256, 200 - 30 * skin, 255, false)));
+                Add(zdata, "skin_" + skin + ".fsh", Fsh(Gradient(512, 256, 200 - 30 * skin, 255, false)));
             for (int type = 1; type < 10; type++)
                 Add(zdata, "facialhair_" + type + ".tga", Tga(Mask(512, 256, 160 + 8 * type, 230)));
             for (int code = 0; code < GenericHead.c_LowHair.Length; code++)
             {
                 Add(zdata, "hair_" + code + ".tga", Tga(Gradient(128, 128, 120 + code, 255, true)));
-                Add(zdata, "hairalfa_" + code + ".tga", Tga(Gradient(128, 128, 255 - code, 128, true)));
+                Add(zdata, "hairmask_" + code + ".tga", Tga(Gradient(128, 128, 255 - code, 128, true)));
             }
             Color[] eyes = { Color.Navy, Color.LightBlue, Color.SaddleBrown, Color.Peru, Color.DarkGreen, Color.Gray, Color.LightGreen };
             for (int id = 1; id <= eyes.Length; id++)
@@ -38,6 +38,24 @@ namespace SampleGame
             Add(zdata, "haircolor_1.tga", Tga(Gradient(128, 128, 60, 90, true)));
             Add(zdata, "hairalfa_1.tga", Tga(Gradient(128, 128, 255, 200, true)));
             Add(zdata, "photo_1.fsh", Fsh(Plain(128, 128, Color.Tan)));
+            string model = Path.Combine(dataDir, "model.o");
+            int[][] headSets = { GenericHead.c_CaucasicModels, GenericHead.c_LatinModels, GenericHead.c_AfricanModels, GenericHead.c_AsiaticModels };
+            foreach (int[] set in headSets)
+            {
+                foreach (int code in set)
+                {
+                    SampleHeads.WriteGenericHead(model, code);
+                    Add(zdata, "head_" + code + ".o", File.ReadAllBytes(model));
+                }
+            }
+            for (int code = 0; code < GenericHead.c_LowHair.Length; code++)
+            {
+                SampleHeads.WriteGenericHair(model, code);
+                Add(zdata, "hair_" + code + ".o", File.ReadAllBytes(model));
+            }
+            SampleHeads.WriteSpecificHead(model, 1);
+            Add(zdata, "m228__1.o", File.ReadAllBytes(model));
+            File.Delete(model);
             zdata.Save();
             new FifaBigFile(Path.Combine(dataDir, "zdata_01.big")).Save();
         }

@@ -34,7 +34,7 @@ namespace SampleGame
                 "|height 130 255|weight 40 167|nationality 0 511|preferredfoot 0 1|preferredposition1 0 31|bodytypecode 0 15" +
                 "|bodysizecode_unused 0 15|legs 0 3|socks 0 3|jerseysleevelengthcode 0 3|sleevelength_unused 0 3" +
                 "|accessoryid1 0 15|accessoryid2 0 15|accessoryid3 0 15|accessoryid4 0 15|accessoryid5 0 15" +
-                "|accessorycolor1 0 15|accessorycolor2 0 15|accessorycolor3 0 15|accessorycolor4 0 15|accessorycolor5 0 15" +
+                "|accessorycolor1 1 15|accessorycolor2 1 15|accessorycolor3 1 15|accessorycolor4 1 15|accessorycolor5 1 15" +
                 "|headtypecode 0 127|hairtypecode 0 127|haircolorcode 0 15|hairtypegeometrycode 0 127|lowmedhairtypeid 0 31" +
                 "|facialhairtypecode 0 15|facialhaircolorcode 0 15|shoetypecode 0 31|shoecolorcode1 0 31|sideburnscode 0 3" +
                 "|skintypecode 0 7|skintonecode 0 15|facetonecode 0 15|eyecolorid 0 15|eyecolorcode_unused 0 65535" +
