@@ -5,7 +5,7 @@ cd "$(dirname "$0")"
 dotnet build FifaMaster09.sln -c Release -v quiet -nologo
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
-MONO_IOMAP=all xvfb-run -a mono "$runner" tests/bin/Release/net48/Tests.dll -noappdomain -parallel none > TestResults.log 2>&1
+MONO_IOMAP=all timeout 1500 xvfb-run -a mono "$runner" tests/bin/Release/net48/Tests.dll -noappdomain -parallel none > TestResults.log 2>&1
 rc=$?
 set -e
 grep -v "^\s*$" TestResults.log | tail -40

@@ -14,8 +14,16 @@ namespace Tests
         public string Root;
         private string m_OldInstallDir;
 
+        /// <summary>
+        /// Every message the programs show is turned off (answering OK or Yes) until Dispose,
+        /// so that a program's own code runs without a dialog.
+        /// </summary>
         public SampleGameFolder()
         {
+            RegistryKey key = Registry.CurrentUser.CreateSubKey(UserMessage.c_OptionsKey);
+            key.SetValue("DisabledMessages", ";1;13;22;23;24;1018;1019;1020;1021;1022;1030;1031;2001;2002;2003;" +
+                "5044;5045;5048;5054;10001;10004;10005;10020;10021;10022;10023;10024;10025;10026;10033;20000;");
+            key.Close();
             m_OldInstallDir = RegistryInfo.GetInstallDir09();
             Root = Path.Combine(Path.GetTempPath(), "fifa09-" + Path.GetRandomFileName());
             SampleGame.Program.Write(Root);
@@ -31,6 +39,7 @@ namespace Tests
             if (m_OldInstallDir != null) SampleGame.Program.Register(m_OldInstallDir);
             else Unregister();
             Directory.Delete(Root, true);
+            new UserMessage().EnableMessages(true);
         }
 
         /// <summary>
