@@ -54,8 +54,8 @@ namespace FifaControls09
         Size m_ImageSize = new Size(128, 128);
         SizeMultiplier m_ImageSizeMultiplier = SizeMultiplier.One;
 
-        PictureBox m_PictureBox;
-        ToolStrip m_ToolStrip;
+        protected PictureBox m_PictureBox;
+        protected ToolStrip m_ToolStrip;
         public ToolStripButton buttonImportImage;
         public ToolStripButton buttonExportImage;
         public ToolStripButton buttonImportFsh;

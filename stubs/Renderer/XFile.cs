@@ -183,7 +183,10 @@ namespace Renderer
 
         /// <summary>
         /// The texture file name relative to the .x file, read once per file; null when there
-        /// is no name or no such file.
+        /// is no name or no such file. Under Mono, libgdiplus takes no MONO_IOMAP: an image that
+        /// a program saves to folder + "\" + name is written beside the folder, named
+        /// "folder\name", not in it. Such a file is the one the program saved, so it is taken
+        /// first.
         /// </summary>
         private Bitmap Texture(string name)
         {
@@ -191,12 +194,23 @@ namespace Renderer
             string path = Path.Combine(m_Folder, name);
             if (!m_Textures.ContainsKey(path))
             {
-                Bitmap texture = null;
-                if (File.Exists(path))
-                    using (Bitmap file = new Bitmap(path)) texture = new Bitmap(file);
+                Bitmap texture = Load(m_Folder + "\\" + name);
+                if (texture == null && File.Exists(path)) texture = Load(path);
                 m_Textures[path] = texture;
             }
             return m_Textures[path];
+        }
+
+        private static Bitmap Load(string fileName)
+        {
+            try
+            {
+                using (Bitmap file = new Bitmap(fileName)) return new Bitmap(file);
+            }
+            catch (ArgumentException)
+            {
+                return null;
+            }
         }
     }
 }
