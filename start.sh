@@ -15,6 +15,9 @@ esac
 dotnet build FifaMaster09.sln -v quiet -nologo
 dotnet build $dir/$1.csproj -v quiet -nologo
 export MONO_IOMAP=all
+# Mono's help needs a language in LANG (C.UTF-8 gives none) and a browser to show the page.
+export LANG=en_US.UTF-8
+if [ -z "$MONO_HELP_VIEWER" ] && command -v x-www-browser >/dev/null; then export MONO_HELP_VIEWER=x-www-browser; fi
 if [ ! -d SampleGame09 ]; then
     mono stubs/SampleGame/bin/Debug/net48/SampleGame.exe SampleGame09
 else

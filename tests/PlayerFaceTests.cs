@@ -45,6 +45,29 @@ namespace Tests
         }
 
         [Fact]
+        public void PhotoSideburnsShoesAndHeadCodeFollowTheCodes()
+        {
+            using (new SampleGameFolder())
+            {
+                SampleGameFolder.Open();
+                Player hans = (Player)FifaEnvironment.Players.SearchId(3);
+                Color hair = hans.GetPhoto().GetPixel(64, 5);
+                Color face = hans.GetFaceTexture().GetPixel(128, 100);
+                hans.m_haircolorcode = 7;
+                hans.m_sideburnscode = 3;
+                Assert.NotEqual(hair, hans.GetPhoto().GetPixel(64, 5));
+                Assert.NotEqual(face, hans.GetFaceTexture().GetPixel(128, 100));
+                hans.m_shoetypecode = 2;
+                Assert.Equal(2, hans.m_Shoes.Id);
+                hans.m_headtypecode = 5003;
+                FifaEnvironment.SaveFifaDb();
+
+                SampleGameFolder.Open();
+                Assert.Equal(5003, ((Player)FifaEnvironment.Players.SearchId(3)).m_headtypecode);
+            }
+        }
+
+        [Fact]
         public void OwnTexturesAreImportedDeletedAndKept()
         {
             using (new SampleGameFolder())

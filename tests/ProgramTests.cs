@@ -31,9 +31,8 @@ namespace Tests
                 Assert.Equal(6, ((ListView)Field(form, "listChants")).Items.Count);
                 Click(form, "menuCloneReference_Click");
                 Click(form, "menuSave_Click");
-                form.Dispose();
-
-                form = new SoundMaster.SoundMasterForm();
+                // closed and opened again in the same window, on lists loaded again
+                Click(form, "menuClose_Click");
                 Click(form, "menuChants_Click");
                 Assert.Equal(7, form.Chants.Count);
                 form.Dispose();
@@ -52,6 +51,12 @@ namespace Tests
                 object playerForm = Field(form, "m_PlayerForm");
                 Assert.Equal("Mario", ((TextBox)Field(playerForm, "textFirstName")).Text);
                 ((TextBox)Field(playerForm, "textSurname")).Text = "Bianco";
+                // a jump to the country of the current player keeps him current
+                FifaControls09.PickUpControl pickUp = (FifaControls09.PickUpControl)Field(playerForm, "pickUpControl");
+                pickUp.combo.SelectedIndex = 3;
+                Player luis = (Player)pickUp.combo.SelectedItem;
+                ManagerMaster.MainForm.CM08.JumpTo(luis.m_Country);
+                Assert.Same(luis, pickUp.combo.SelectedItem);
                 Click(form, "menuSave_Click");
                 form.Close();
 

@@ -151,6 +151,23 @@ namespace Tests
             Assert.Equal(new int[] { 9, 1, 5 }, Ints(File.ReadAllBytes(path)));
         }
 
+        [Fact]
+        public void HeaderImportedFromDiskSavesIntoItsArchiveEntry()
+        {
+            string path = Path.Combine(NewFolder(), "pn0003.hdr");
+            File.WriteAllBytes(path, new byte[] { 9, 0, 0, 0, 0, 0, 0, 0 });
+            FifaBigFile hdrBig = new FifaBigFile(Path.Combine(NewFolder(), "hdr_eng.big"));
+            CommentaryHeaders headers = new CommentaryHeaders(hdrBig);
+            hdrBig.ImportNewFile(path, false);
+            CommentaryHeader header = new CommentaryHeader(new FifaFile(path, false));
+            headers.Add(header);
+            SoundCollection sounds = new SoundCollection(new FifaFile("pn0003.dat", new byte[0]));
+            sounds.Add(NewSound(10));
+            header.Rebuild(sounds);
+            headers.Save();
+            Assert.Equal(1, new CommentaryHeader(hdrBig.GetArchivedFile("pn0003.hdr")).NSamples);
+        }
+
         private static int[] Ints(byte[] bytes)
         {
             int[] values = new int[bytes.Length / 4];

@@ -198,7 +198,6 @@ namespace FifaLibrary09
                     player.m_Country = s_Countries.SearchCountry(player.m_nationality);
                     player.m_WouldSignTeam = (Team)s_Teams.SearchId(player.m_wouldsignfor);
                     player.m_WouldNotSignTeam = (Team)s_Teams.SearchId(player.m_wouldnotsignfor);
-                    player.m_Shoes = new Shoes(player.m_shoetypecode);
                     // his own files are named after the id he is loaded with
                     player.ChangeId();
                 }

@@ -58,7 +58,7 @@ namespace FifaLibrary09
                 Add(1018, "No sound selected.", ok, info);
                 Add(1019, "A sound is already being edited.", ok, info);
                 Add(1020, "No chant reference selected.", ok, info);
-                Add(1021, "This speech cannot be removed.", ok, info);
+                Add(1021, "Only the speech of a player, a team or a stadium can be cloned or removed.", ok, info);
                 Add(1022, "No song selected.", ok, info);
                 Add(1030, "Select the .hdr files of the speech to import. The .dat file of each must be in the same folder.", okCancel, info);
                 Add(1031, "Select the FIFA 08 speech files to convert. Each file is rewritten in the FIFA 09 format.", okCancel, info);

@@ -47,6 +47,20 @@ namespace FifaLibrary09
         }
 
         /// <summary>
+        /// Objects of one type with one id are the same object of the game, also when the lists
+        /// were loaded again since (the combos still hold the objects of the last load).
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            return obj != null && obj.GetType() == GetType() && ((IdObject)obj).m_Id == m_Id;
+        }
+
+        public override int GetHashCode()
+        {
+            return m_Id;
+        }
+
+        /// <summary>
         /// Whether the object passes a filter of the pick-up lists whose chosen value is value;
         /// by default only the value itself passes.
         /// </summary>

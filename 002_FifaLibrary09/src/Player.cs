@@ -12,12 +12,12 @@ namespace FifaLibrary09
     /// head has his own files, named after his id: m228__ID.o (head model), face_ID.fsh,
     /// haircolor_ID.tga, hairalfa_ID.tga. Any other player, and a specific one missing a file,
     /// gets generic textures built from his codes: skin_SKINTYPE.fsh (grey levels) tinted with
-    /// the face tone, with facialhair_TYPE.tga (a mask in its alpha) drawn over it in the facial
-    /// hair colour; hair_HAIRTYPE.tga (grey levels) tinted with the hair colour and
-    /// hairmask_HAIRTYPE.tga. The eyes are eyes_EYECOLORID.fsh for every player. His photo is
-    /// photo_ID.fsh, or when he has none a picture made from his face and hair textures.
-    /// His head model is his own m228__ID.o, or the generic head_HEADTYPE.o with the hair of
-    /// hair_HAIRTYPE.o.
+    /// the face tone, with facialhair_TYPE.tga and sideburns_CODE.tga (masks in their alpha)
+    /// drawn over it in the facial hair colour; hair_HAIRTYPE.tga (grey levels) tinted with the
+    /// hair colour and hairmask_HAIRTYPE.tga. The eyes are eyes_EYECOLORID.fsh for every player.
+    /// His photo is photo_ID.fsh, or when he has none a picture made from his face and hair
+    /// textures. His head model is his own m228__ID.o, or the generic head_HEADTYPE.o with the
+    /// hair of hair_HAIRTYPE.o.
     /// </summary>
     public class Player : IdObject
     {
@@ -150,7 +150,13 @@ namespace FifaLibrary09
         public TeamList m_PlayingForTeams = new TeamList();
         public Team m_WouldSignTeam;
         public Team m_WouldNotSignTeam;
-        public Shoes m_Shoes;
+        /// <summary>
+        /// The shoes of his shoe type code.
+        /// </summary>
+        public Shoes m_Shoes
+        {
+            get { return new Shoes(m_shoetypecode); }
+        }
 
         public override string ToString()
         {
@@ -376,7 +382,17 @@ namespace FifaLibrary09
             if (name.StartsWith("face_" + Id.ToString() + "."))
                 return m_FaceTexture = GetFshBitmap(name);
             m_FaceTexture = Tint(GetFshBitmap(name), PaletteColor(s_FaceTones, m_facetonecode));
-            Tga facialHair = GetTga("facialhair_" + m_facialhairtypecode.ToString() + ".tga");
+            DrawFacialHair("facialhair_" + m_facialhairtypecode.ToString() + ".tga");
+            DrawFacialHair("sideburns_" + m_sideburnscode.ToString() + ".tga");
+            return m_FaceTexture;
+        }
+
+        /// <summary>
+        /// Draws an archived mask over the face texture in his facial hair colour.
+        /// </summary>
+        private void DrawFacialHair(string maskName)
+        {
+            Tga facialHair = GetTga(maskName);
             if (m_FaceTexture != null && facialHair != null)
             {
                 Bitmap mask = new Bitmap(facialHair.Bitmap, m_FaceTexture.Size);
@@ -392,7 +408,6 @@ namespace FifaLibrary09
                 }
                 FshUtil.WriteBgra(m_FaceTexture, face);
             }
-            return m_FaceTexture;
         }
 
         public bool SetFaceTexture(Fsh fsh)
@@ -534,13 +549,15 @@ namespace FifaLibrary09
 
         /// <summary>
         /// His own photo, or when he has none a 128 x 128 picture of his face texture's middle
-        /// with his hair colour over the top of it.
+        /// with his hair colour over the top of it, made from his current codes.
         /// </summary>
         public Bitmap GetPhoto()
         {
             Bitmap photo = GetFshBitmap(GetPhotoBaseFileName());
             m_HasSpecificPhoto = photo != null;
             if (photo != null) return photo;
+            CleanFaceTexture();
+            CleanHairTexture();
             Bitmap face = GetFaceTexture();
             if (face == null) return null;
             photo = new Bitmap(128, 128, System.Drawing.Imaging.PixelFormat.Format32bppArgb);

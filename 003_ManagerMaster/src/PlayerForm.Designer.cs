@@ -1589,11 +1589,14 @@ namespace ManagerMaster
             this.viewer2DRealPicture.Size = new Size(275, 200);
             this.viewer3D.Location = new Point(435, 5);
             this.viewer3D.Name = "viewer3D";
-            this.viewer3D.Size = new Size(300, 300);
+            // The photo tool maps the area (16, 15, 224, 200) of the view onto the photo: the view
+            // is sized and distanced so that the head fills that area.
+            this.viewer3D.Size = new Size(256, 230);
+            this.viewer3D.ViewZ = 45F;
             // tool3D
             this.tool3D.Items.AddRange(new ToolStripItem[] {
                 this.toolPhoto, this.buttonImport3DModel, this.buttonExport3DModel, this.buttonRemove3DModel});
-            this.tool3D.Location = new Point(435, 308);
+            this.tool3D.Location = new Point(435, 238);
             this.tool3D.Name = "tool3D";
             this.tool3D.Dock = DockStyle.None;
             this.tool3D.GripStyle = ToolStripGripStyle.Hidden;
@@ -1614,7 +1617,8 @@ namespace ManagerMaster
             this.label38.Text = "Face texture";
             this.viewer2DFaceTexture.Location = new Point(740, 25);
             this.viewer2DFaceTexture.Name = "viewer2DFaceTexture";
-            this.viewer2DFaceTexture.Size = new Size(256, 153);
+            this.viewer2DFaceTexture.ImageSize = new Size(512, 256);
+            this.viewer2DFaceTexture.ImageSizeMultiplier = Viewer2D.SizeMultiplier.Half;
             this.label39.Location = new Point(740, 190);
             this.label39.Name = "label39";
             this.label39.Text = "Hair textures";

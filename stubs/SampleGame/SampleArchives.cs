@@ -1,8 +1,8 @@
 // Part of the stand-in for the FIFA 09 install: the data archives of the sample game.
-// data/zdata_00.big holds the generic textures and head models of every head and hair code,
-// the shoes, the team logos and the own files of player 1, who has a specific head;
-// data/zdata_01.big is the last archive, where imports go. The pictures
-// are plain gradients and shapes.
+// data/zdata_00.big holds the generic textures (skins, facial hair and sideburns masks, hair,
+// eyes) and head models of every head and hair code, the shoes, the team logos and the own
+// files of player 1, who has a specific head; data/zdata_01.big is the last archive, where
+// imports go. The pictures are plain gradients and shapes.
 using System;
 using System.Drawing;
 using System.IO;
@@ -21,6 +21,8 @@ namespace SampleGame
                 Add(zdata, "skin_" + skin + ".fsh", Fsh(Gradient(512, 256, 200 - 30 * skin, 255, false)));
             for (int type = 1; type < 10; type++)
                 Add(zdata, "facialhair_" + type + ".tga", Tga(Mask(512, 256, 160 + 8 * type, 230)));
+            for (int code = 1; code < 4; code++)
+                Add(zdata, "sideburns_" + code + ".tga", Tga(Sideburns(512, 256, 30 * code)));
             for (int code = 0; code < GenericHead.c_LowHair.Length; code++)
             {
                 Add(zdata, "hair_" + code + ".tga", Tga(Gradient(128, 128, 120 + code, 255, true)));
@@ -112,6 +114,21 @@ namespace SampleGame
             Bitmap bitmap = new Bitmap(width, height);
             for (int y = top; y < height; y++)
                 for (int x = width / 4; x < width * 3 / 4; x++) bitmap.SetPixel(x, y, Color.FromArgb(alfa, 0, 0, 0));
+            return bitmap;
+        }
+
+        /// <summary>
+        /// A sideburns mask: two opaque strips of that length at the sides of the face, below
+        /// the hair line.
+        /// </summary>
+        private static Bitmap Sideburns(int width, int height, int length)
+        {
+            Bitmap bitmap = new Bitmap(width, height);
+            using (Graphics g = Graphics.FromImage(bitmap))
+            {
+                g.FillRectangle(Brushes.Black, width / 4 - 8, height / 4, 16, length);
+                g.FillRectangle(Brushes.Black, width * 3 / 4 - 8, height / 4, 16, length);
+            }
             return bitmap;
         }
     }

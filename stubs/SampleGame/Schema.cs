@@ -35,7 +35,7 @@ namespace SampleGame
                 "|bodysizecode_unused 0 15|legs 0 3|socks 0 3|jerseysleevelengthcode 0 3|sleevelength_unused 0 3" +
                 "|accessoryid1 0 15|accessoryid2 0 15|accessoryid3 0 15|accessoryid4 0 15|accessoryid5 0 15" +
                 "|accessorycolor1 1 15|accessorycolor2 1 15|accessorycolor3 1 15|accessorycolor4 1 15|accessorycolor5 1 15" +
-                "|headtypecode 0 127|hairtypecode 0 127|haircolorcode 0 15|hairtypegeometrycode 0 127|lowmedhairtypeid 0 31" +
+                "|headtypecode 0 8191|hairtypecode 0 127|haircolorcode 0 15|hairtypegeometrycode 0 127|lowmedhairtypeid 0 31" +
                 "|facialhairtypecode 0 15|facialhaircolorcode 0 15|shoetypecode 0 31|shoecolorcode1 0 31|sideburnscode 0 3" +
                 "|skintypecode 0 7|skintonecode 0 15|facetonecode 0 15|eyecolorid 0 15|eyecolorcode_unused 0 65535" +
                 "|weakfootability 0 7|" + attributes + "|" + traits + "|retirementage 0 63|celebration 0 15" +
