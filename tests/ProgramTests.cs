@@ -44,10 +44,7 @@ namespace Tests
         {
             using (new SampleGameFolder())
             {
-                ManagerMaster.MainForm form = new ManagerMaster.MainForm();
-                form.Show();
-                Click(form, "menuOpenFifa09_Click");
-                Application.DoEvents();
+                ManagerMaster.MainForm form = OpenManagerMaster();
                 object playerForm = Field(form, "m_PlayerForm");
                 Assert.Equal("Mario", ((TextBox)Field(playerForm, "textFirstName")).Text);
                 ((TextBox)Field(playerForm, "textSurname")).Text = "Bianco";
@@ -62,6 +59,94 @@ namespace Tests
 
                 SampleGameFolder.Open();
                 Assert.Equal("Mario Bianco", FifaEnvironment.Players.SearchId(1).ToString());
+            }
+        }
+
+        [Fact]
+        public void SoundMasterClonesASpeechToAnotherPlayer()
+        {
+            using (new SampleGameFolder())
+            {
+                SoundMaster.SoundMasterForm form = new SoundMaster.SoundMasterForm();
+                Click(form, "menuEngComm_Click");
+                ToolStripComboBox search = (ToolStripComboBox)Field(form, "comboSearch");
+                // the search selects Mario Rossi's speech; John Smith, who has none, is the target
+                search.SelectedItem = FifaEnvironment.Players.SearchId(1);
+                search.SelectedItem = FifaEnvironment.Players.SearchId(2);
+                Click(form, "menuClonePlayer_Click");
+                Click(form, "menuSave_Click");
+                Click(form, "menuClose_Click");
+                Click(form, "menuEngComm_Click");
+                search.SelectedItem = FifaEnvironment.Players.SearchId(2);
+                CommentaryHeader clone = (CommentaryHeader)((ListBox)Field(form, "listSpeech")).SelectedItem;
+                Assert.Equal("pn0002", clone.Name);
+                Assert.NotNull(((FifaBigFile)Field(form, "m_DatBig")).GetArchivedFile(clone.DatFileName));
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void SoundMasterEditsAndSavesASongInfoLine()
+        {
+            using (new SampleGameFolder())
+            {
+                SoundMaster.SoundMasterForm form = new SoundMaster.SoundMasterForm();
+                Click(form, "menuSong_Click");
+                ListBox songs = (ListBox)Field(form, "listSound");
+                songs.SelectedIndex = 1;
+                ((TextBox)Field(form, "textSongInfo2")).Text = "New title";
+                Click(form, "menuSave_Click");
+                Click(form, "menuClose_Click");
+                Click(form, "menuSong_Click");
+                songs.SelectedIndex = 1;
+                Assert.Equal("New title", ((SongHeader)Field(form, "m_SongHeader")).Info2);
+                form.Dispose();
+            }
+        }
+
+        private static ManagerMaster.MainForm OpenManagerMaster()
+        {
+            ManagerMaster.MainForm form = new ManagerMaster.MainForm();
+            form.Show();
+            Click(form, "menuOpenFifa09_Click");
+            Application.DoEvents();
+            return form;
+        }
+
+        [Fact]
+        public void ManagerMasterGenericHeadFollowsTheHairChoice()
+        {
+            using (new SampleGameFolder())
+            {
+                ManagerMaster.MainForm form = OpenManagerMaster();
+                object playerForm = Field(form, "m_PlayerForm");
+                Player john = (Player)FifaEnvironment.Players.SearchId(2);
+                ((FifaControls09.PickUpControl)Field(playerForm, "pickUpControl")).combo.SelectedItem = john;
+                string xFile = System.IO.Path.Combine(FifaEnvironment.TempFolder, "Player.x");
+                string head = System.IO.File.ReadAllText(xFile);
+                // John's hair is the first short model (code 2); the second is code 21
+                ((ComboBox)Field(playerForm, "comboShort")).SelectedIndex = 1;
+                Assert.Equal(21, john.m_hairtypecode);
+                Assert.NotEqual(head, System.IO.File.ReadAllText(xFile));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ManagerMasterRemovesAHeadModel()
+        {
+            using (new SampleGameFolder())
+            {
+                ManagerMaster.MainForm form = OpenManagerMaster();
+                object playerForm = Field(form, "m_PlayerForm");
+                Assert.True(((Player)FifaEnvironment.Players.SearchId(1)).HasSpecificHeadModel);
+                Click(playerForm, "buttonRemove3DModel_Click");
+                Assert.True(((GroupBox)Field(playerForm, "groupGenericFace")).Enabled);
+                Click(form, "menuSave_Click");
+                form.Close();
+
+                SampleGameFolder.Open();
+                Assert.False(((Player)FifaEnvironment.Players.SearchId(1)).HasSpecificHeadModel);
             }
         }
     }
