@@ -29,7 +29,10 @@ namespace Tests
                 hans.CleanFaceTexture();
                 Assert.NotEqual(before, hans.GetFaceTexture().GetPixel(10, 10));
                 // his facial hair is drawn low on the face
-                Assert.NotEqual(hans.GetFaceTexture().GetPixel(256, 10), hans.GetFaceTexture().GetPixel(256, 250));
+                Color beard = hans.GetFaceTexture().GetPixel(384, 200);
+                hans.m_facialhairtypecode = 0;
+                hans.CleanFaceTexture();
+                Assert.NotEqual(beard, hans.GetFaceTexture().GetPixel(384, 200));
                 Color hair = hans.GetHairColorTexture().GetPixel(5, 5);
                 hans.m_haircolorcode = 7;
                 hans.CleanHairTexture();
@@ -52,11 +55,11 @@ namespace Tests
                 SampleGameFolder.Open();
                 Player hans = (Player)FifaEnvironment.Players.SearchId(3);
                 Color hair = hans.GetPhoto().GetPixel(64, 5);
-                Color face = hans.GetFaceTexture().GetPixel(128, 100);
+                Color face = hans.GetFaceTexture().GetPixel(288, 100);
                 hans.m_haircolorcode = 7;
                 hans.m_sideburnscode = 3;
                 Assert.NotEqual(hair, hans.GetPhoto().GetPixel(64, 5));
-                Assert.NotEqual(face, hans.GetFaceTexture().GetPixel(128, 100));
+                Assert.NotEqual(face, hans.GetFaceTexture().GetPixel(288, 100));
                 hans.m_shoetypecode = 2;
                 Assert.Equal(2, hans.m_Shoes.Id);
                 hans.m_headtypecode = 5003;

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using FifaLibrary09;
@@ -59,6 +60,30 @@ namespace Tests
 
                 SampleGameFolder.Open();
                 Assert.Equal("Mario Bianco", FifaEnvironment.Players.SearchId(1).ToString());
+            }
+        }
+
+        [Fact]
+        public void FaceDesignMasterSavesTheTargetHeadIntoFifa09()
+        {
+            using (SampleGameFolder game = new SampleGameFolder())
+            {
+                FaceDesignMaster09.FDM_Form form = new FaceDesignMaster09.FDM_Form();
+                Click(form, "menuOpenFifa09_Click");
+                FifaControls09.PickUpControl pickUp = (FifaControls09.PickUpControl)Field(form, "pickUpControl_1");
+                pickUp.combo.SelectedIndex = 1;
+                Player player = (Player)pickUp.combo.SelectedItem;
+                Assert.False(player.HasSpecificHeadModel);
+                // Load 3D model without its file dialog, then the source player's face texture.
+                string model = Path.Combine(game.Root, "m228__Base_1.o");
+                SampleGame.SampleHeads.Build(false, 1, 0.45f).SaveSpecificModel(model);
+                form.CreateTargetModel(model);
+                Click(form, "buttonGetFaceTexture_Click");
+                Click(form, "menuSave_Click");
+                form.Dispose();
+
+                SampleGameFolder.Open();
+                Assert.True(((Player)FifaEnvironment.Players.SearchId(player.Id)).HasSpecificHeadModel);
             }
         }
 

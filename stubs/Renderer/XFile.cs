@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Runtime.InteropServices;
 
 namespace Renderer
 {
@@ -18,6 +19,7 @@ namespace Renderer
         private List<string> m_Tokens = new List<string>();
         private int m_Pos;
         private string m_Folder;
+        private string m_SavedFolder;
         private Dictionary<string, Bitmap> m_Textures = new Dictionary<string, Bitmap>();
 
         /// <summary>
@@ -27,6 +29,7 @@ namespace Renderer
         public XFile(string fileName)
         {
             m_Folder = Path.GetDirectoryName(Path.GetFullPath(fileName));
+            m_SavedFolder = fileName.Substring(0, fileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
             Tokenize(File.ReadAllText(fileName));
             while (m_Pos < m_Tokens.Count)
                 if (m_Tokens[m_Pos++] == "Mesh") Meshes.Add(ReadMesh());
@@ -184,9 +187,10 @@ namespace Renderer
         /// <summary>
         /// The texture file name relative to the .x file, read once per file; null when there
         /// is no name or no such file. Under Mono, libgdiplus takes no MONO_IOMAP: an image that
-        /// a program saves to folder + "\" + name is written beside the folder, named
-        /// "folder\name", not in it. Such a file is the one the program saved, so it is taken
-        /// first.
+        /// a program saves to folder + "\" + name (the folder as the .x file's name gives it) is
+        /// written under that literal path, in the folder before its last "/", named all that
+        /// follows, backslashes included; Mono's own file calls cannot reach it. Such a file is
+        /// the one the program saved last, so it is first moved to where the program meant it.
         /// </summary>
         private Bitmap Texture(string name)
         {
@@ -194,12 +198,14 @@ namespace Renderer
             string path = Path.Combine(m_Folder, name);
             if (!m_Textures.ContainsKey(path))
             {
-                Bitmap texture = Load(m_Folder + "\\" + name);
-                if (texture == null && File.Exists(path)) texture = Load(path);
-                m_Textures[path] = texture;
+                if (Path.DirectorySeparatorChar == '/') rename(m_SavedFolder + name, path);
+                m_Textures[path] = Load(path);
             }
             return m_Textures[path];
         }
+
+        [DllImport("libc")]
+        private static extern int rename(string oldPath, string newPath);
 
         private static Bitmap Load(string fileName)
         {

@@ -20,7 +20,7 @@ namespace SampleGame
             for (int skin = 0; skin < 3; skin++)
                 Add(zdata, "skin_" + skin + ".fsh", Fsh(Gradient(512, 256, 200 - 30 * skin, 255, false)));
             for (int type = 1; type < 10; type++)
-                Add(zdata, "facialhair_" + type + ".tga", Tga(Mask(512, 256, 160 + 8 * type, 230)));
+                Add(zdata, "facialhair_" + type + ".tga", Tga(Mask(512, 256, 100 + 5 * type, 230)));
             for (int code = 1; code < 4; code++)
                 Add(zdata, "sideburns_" + code + ".tga", Tga(Sideburns(512, 256, 30 * code)));
             for (int code = 0; code < GenericHead.c_LowHair.Length; code++)
@@ -107,13 +107,14 @@ namespace SampleGame
         }
 
         /// <summary>
-        /// A facial hair mask: opaque below row top, clear above.
+        /// A facial hair mask: opaque below row top over the face (the heads' front is at three
+        /// quarters of the texture's width), clear elsewhere.
         /// </summary>
         private static Bitmap Mask(int width, int height, int top, int alfa)
         {
             Bitmap bitmap = new Bitmap(width, height);
             for (int y = top; y < height; y++)
-                for (int x = width / 4; x < width * 3 / 4; x++) bitmap.SetPixel(x, y, Color.FromArgb(alfa, 0, 0, 0));
+                for (int x = width * 5 / 8; x < width * 7 / 8; x++) bitmap.SetPixel(x, y, Color.FromArgb(alfa, 0, 0, 0));
             return bitmap;
         }
 
@@ -126,8 +127,8 @@ namespace SampleGame
             Bitmap bitmap = new Bitmap(width, height);
             using (Graphics g = Graphics.FromImage(bitmap))
             {
-                g.FillRectangle(Brushes.Black, width / 4 - 8, height / 4, 16, length);
-                g.FillRectangle(Brushes.Black, width * 3 / 4 - 8, height / 4, 16, length);
+                g.FillRectangle(Brushes.Black, width * 9 / 16 - 8, height / 4, 16, length);
+                g.FillRectangle(Brushes.Black, width * 15 / 16 - 8, height / 4, 16, length);
             }
             return bitmap;
         }

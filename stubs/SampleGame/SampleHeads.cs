@@ -70,9 +70,13 @@ namespace SampleGame
 
         /// <summary>
         /// A grid of rings from the top (polar angle 0) down by ringStep, each of columns vertices
-        /// around (the first and last at the back, for the texture seam); the front faces +z.
-        /// u runs around, v is the polar angle / pi. A nose is a bump at the front; hair reaches
-        /// half as far down at the front as at the back.
+        /// around (the first and last at the -x side, for the texture seam); the front faces +z.
+        /// The textures are laid out as FaceDesignMaster09's 09 grid and base points have them:
+        /// u runs once around from the -x side over the back, with the front at u = 0.75 (x 384
+        /// of a 512-pixel texture, the eyes near x 357 and 409) and -x on the right, as a viewer
+        /// at +z sees it; v is the polar angle / 1.375 pi, which puts the eyes on row 84 of 256
+        /// and the nose on row 102. A nose is a bump at the front; hair reaches half as far down
+        /// at the front as at the back.
         /// </summary>
         private static Head3DPart Ellipsoid(int rings, int columns, double ringStep, float rx, float ry, float rz,
             float cx, float cy, float cz, bool nose, bool hair)
@@ -84,17 +88,17 @@ namespace SampleGame
                 for (int c = 0; c < columns; c++)
                 {
                     int v = j * columns + c;
-                    double phi = 2 * Math.PI * c / (columns - 1) - Math.PI;
+                    double phi = 1.5 * Math.PI - 2 * Math.PI * c / (columns - 1);
                     double theta = j * ringStep * (hair ? 1 - 0.5 * Math.Pow(Math.Cos(phi / 2), 2) : 1);
                     double r = nose ? 1 + 0.12 * Math.Exp(-(phi * phi + Math.Pow(theta - 0.55 * Math.PI, 2)) / 0.02) : 1;
                     position[v * 3] = cx + (float)(r * rx * Math.Sin(theta) * Math.Sin(phi));
                     position[v * 3 + 1] = cy + (float)(r * ry * Math.Cos(theta));
                     position[v * 3 + 2] = cz + (float)(r * rz * Math.Sin(theta) * Math.Cos(phi));
                     texCoord[v * 2] = (float)c / (columns - 1);
-                    texCoord[v * 2 + 1] = (float)(theta / Math.PI);
+                    texCoord[v * 2 + 1] = (float)(theta / (1.375 * Math.PI));
                     if (j == rings - 1 || c == columns - 1) continue;
                     int t = (j * (columns - 1) + c) * 6;
-                    int[] quad = { v, v + columns, v + 1, v + 1, v + columns, v + columns + 1 };
+                    int[] quad = { v, v + 1, v + columns, v + 1, v + columns + 1, v + columns };
                     Array.Copy(quad, 0, triangle, t, 6);
                 }
             return new Head3DPart(position, texCoord, triangle);
