@@ -379,7 +379,7 @@ namespace FifaLibrary09
         {
             if (m_FaceTexture != null) return m_FaceTexture;
             string name = FaceTextureFileName();
-            if (name.StartsWith("face_" + Id.ToString() + "."))
+            if (name == SpecificFileName("face_", Id, ".fsh"))
                 return m_FaceTexture = GetFshBitmap(name);
             m_FaceTexture = Tint(GetFshBitmap(name), PaletteColor(s_FaceTones, m_facetonecode));
             DrawFacialHair("facialhair_" + m_facialhairtypecode.ToString() + ".tga");
@@ -440,7 +440,7 @@ namespace FifaLibrary09
                 if (m_HairColorTextureTga != null) return m_HairColorTextureTga;
                 string name = HairColorTextureFileName();
                 Tga tga = GetTga(name);
-                if (tga != null && name.StartsWith("hair_"))
+                if (tga != null && name != SpecificFileName("haircolor_", Id, ".tga"))
                     tga = new Tga(Tint(tga.Bitmap, PaletteColor(s_HairColors, m_haircolorcode)));
                 return m_HairColorTextureTga = tga;
             }
