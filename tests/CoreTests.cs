@@ -45,6 +45,22 @@ namespace Tests
         }
 
         [Fact]
+        public void GameChosenByHandOpensWithItsLanguageDatabase()
+        {
+            using (SampleGameFolder game = new SampleGameFolder())
+            {
+                SampleGameFolder.Unregister();
+                FifaEnvironment.Initialize();
+                // as Open - Select all: a root and a main database, no language database named
+                FifaEnvironment.RootDir = game.Root;
+                FifaEnvironment.FifaDbFileName = game.Root + "\\data\\cmn\\fifa.db";
+                FifaEnvironment.LangDbFileName = null;
+                Assert.True(FifaEnvironment.OpenFifaDb() && FifaEnvironment.OpenLangDb());
+                Assert.Equal("Goalkeeper", FifaEnvironment.Language.GetRoleLongString(0));
+            }
+        }
+
+        [Fact]
         public void SavedChangeComesBackAndNothingElseChanges()
         {
             using (new SampleGameFolder())

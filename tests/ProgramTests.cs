@@ -88,24 +88,34 @@ namespace Tests
         }
 
         [Fact]
-        public void SoundMasterClonesASpeechToAnotherPlayer()
+        public void SoundMasterClonesAndReassignsASpeech()
         {
             using (new SampleGameFolder())
             {
                 SoundMaster.SoundMasterForm form = new SoundMaster.SoundMasterForm();
                 Click(form, "menuEngComm_Click");
                 ToolStripComboBox search = (ToolStripComboBox)Field(form, "comboSearch");
+                ListBox speech = (ListBox)Field(form, "listSpeech");
                 // the search selects Mario Rossi's speech; John Smith, who has none, is the target
                 search.SelectedItem = FifaEnvironment.Players.SearchId(1);
                 search.SelectedItem = FifaEnvironment.Players.SearchId(2);
                 Click(form, "menuClonePlayer_Click");
+                Assert.Equal("pn0002", ((CommentaryHeader)speech.SelectedItem).Name);
+                // Mario Rossi's speech goes to player 3 and leaves him
+                search.SelectedItem = FifaEnvironment.Players.SearchId(1);
+                search.SelectedItem = FifaEnvironment.Players.SearchId(3);
+                Click(form, "stripButtonAssignTarget_Click");
+                Assert.Equal("pn0003", ((CommentaryHeader)speech.SelectedItem).Name);
                 Click(form, "menuSave_Click");
                 Click(form, "menuClose_Click");
                 Click(form, "menuEngComm_Click");
                 search.SelectedItem = FifaEnvironment.Players.SearchId(2);
-                CommentaryHeader clone = (CommentaryHeader)((ListBox)Field(form, "listSpeech")).SelectedItem;
+                CommentaryHeader clone = (CommentaryHeader)speech.SelectedItem;
                 Assert.Equal("pn0002", clone.Name);
                 Assert.NotNull(((FifaBigFile)Field(form, "m_DatBig")).GetArchivedFile(clone.DatFileName));
+                Assert.Null(((FifaBigFile)Field(form, "m_DatBig")).GetArchivedFile("pn0001.dat"));
+                Assert.Null(((FifaBigFile)Field(form, "m_HdrBig")).GetArchivedFile("pn0001.hdr"));
+                Assert.NotNull(((FifaBigFile)Field(form, "m_HdrBig")).GetArchivedFile("pn0003.hdr"));
                 form.Dispose();
             }
         }

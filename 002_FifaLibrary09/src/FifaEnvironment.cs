@@ -154,8 +154,14 @@ namespace FifaLibrary09
             return true;
         }
 
+        /// <summary>
+        /// Opens the language database; when none has been named (a game chosen by hand), the
+        /// root's data\loc\eng.db.
+        /// </summary>
         public static bool OpenLangDb()
         {
+            if (s_LangDbFileName == null && s_RootDir != null)
+                s_LangDbFileName = s_RootDir + "\\data\\loc\\eng.db";
             if (s_LangDbFileName == null || !File.Exists(s_LangDbFileName)) return false;
             s_Language = new Language(new DbFile(s_LangDbFileName));
             return true;

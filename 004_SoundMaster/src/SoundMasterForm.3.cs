@@ -593,7 +593,10 @@ namespace SoundMaster
 			m_CommentaryHeader = newCh;
 			m_CommentaryHeaders.Add(m_CommentaryHeader);
 			listSpeech.Items.Add(m_CommentaryHeader);
-			listSpeech.SelectedItem = m_CommentaryHeader;
+			// The list may raise SelectedIndexChanged on adding (Mono does), which resets
+			// m_CommentaryHeader, so the clone is selected and made current by name.
+			listSpeech.SelectedItem = newCh;
+			m_CommentaryHeader = newCh;
 			listSpeech.TopIndex = listSpeech.Items.IndexOf(listSpeech.SelectedItem);
 			statusBar.Text = "Cloned - Ready";
 			return true;

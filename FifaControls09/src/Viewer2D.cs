@@ -99,7 +99,12 @@ namespace FifaControls09
         public Image Picture
         {
             get { return m_PictureBox.BackgroundImage; }
-            set { m_PictureBox.BackgroundImage = value; }
+            set
+            {
+                m_PictureBox.BackgroundImage = value;
+                // the same Bitmap handed back after an edit is drawn again too
+                m_PictureBox.Invalidate();
+            }
         }
 
         /// <summary>
