@@ -161,7 +161,7 @@ namespace FifaLibrary09
         public static bool OpenLangDb()
         {
             if (s_LangDbFileName == null && s_RootDir != null)
-                s_LangDbFileName = s_RootDir + "\\data\\loc\\eng.db";
+                s_LangDbFileName = RegistryInfo.GetLanguageFilename(s_RootDir, null);
             if (s_LangDbFileName == null || !File.Exists(s_LangDbFileName)) return false;
             s_Language = new Language(new DbFile(s_LangDbFileName));
             return true;

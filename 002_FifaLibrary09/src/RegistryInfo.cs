@@ -40,8 +40,15 @@ namespace FifaLibrary09
         public static string GetLanguageFilename09()
         {
             string dir = GetInstallDir09();
-            if (dir == null) return null;
-            string language = GetValue09("Language");
+            return dir == null ? null : GetLanguageFilename(dir, GetValue09("Language"));
+        }
+
+        /// <summary>
+        /// The language database of the game in dir: data\loc\&lt;language&gt;.db, "eng" when
+        /// language is null.
+        /// </summary>
+        public static string GetLanguageFilename(string dir, string language)
+        {
             return dir + "\\data\\loc\\" + (language == null ? "eng" : language) + ".db";
         }
     }
