@@ -74,11 +74,13 @@ namespace Tests
             Assert.False(db.Expand());
             db.Table[TI.teams].Records[0].IntField[6] = 13;
             db.Table[TI.players].Records[0].IntField[102] = 500000;
+            db.Table[TI.career_internationals].Records[0].IntField[1] = 200;
             db.Save(path);
             DbFile again = new DbFile(path);
             Assert.True(again.Load(path));
             Assert.Equal(13, again.Table[TI.teams].Records[0].IntField[6]);
             Assert.Equal(500000, again.Table[TI.players].Records[0].IntField[102]);
+            Assert.Equal(200, again.Table[TI.career_internationals].Records[0].IntField[1]);
             Assert.Equal("Red Lions", again.Table[TI.teams].Records[0].StringField[4]);
             Assert.Equal("players", again.Table[TI.players].TableDescriptor.TableName);
             Assert.True(again.Expand());

@@ -7,18 +7,18 @@ namespace Tests
     public class RecoverableStateTests
     {
         [Theory]
-        [InlineData(V.NotRecoverable, V.Correct, V.Recoverable)]
-        [InlineData(V.Correct, V.NotRecoverable, V.NotRecoverable)]
+        [InlineData(V.NotRecoverable, V.Correct, V.NotRecoverable)]
+        [InlineData(V.NotRecoverable, V.NotRecoverable, V.NotRecoverable)]
         [InlineData(V.Recoverable, V.NotRecoverable, V.PartiallyRecoverable)]
         [InlineData(V.NotRecoverable, V.AlreadyRecovered, V.AlreadyRecovered)]
         [InlineData(V.PartiallyRecoverable, V.Correct, V.PartiallyRecoverable)]
         [InlineData(V.AlreadyRecovered, V.Recoverable, V.Recoverable)]
-        [InlineData(V.AlreadyRecovered, V.NotRecoverable, V.AlreadyRecovered)]
-        public void CombineIsAsymmetric(V first, V second, V result)
+        public void CombineGivesTheSameResultInEitherOrder(V first, V second, V result)
         {
             RecoverableState state = new RecoverableState(first);
             Assert.Equal(result, state.CombineWith(new RecoverableState(second)));
             Assert.Equal(result, state.value);
+            Assert.Equal(result, new RecoverableState(second).CombineWith(first));
         }
 
         [Fact]

@@ -80,88 +80,92 @@ namespace FifaLibrary09
             // open the input diretional db file
             FileStream fsd = new FileStream(fileName, FileMode.Open, FileAccess.Read);
             BinaryReader brd = new BinaryReader(fsd);
-
-            // load fixed0, fixed1, number of tables and pointer to file crypt area
-            m_Fixed0 = brd.ReadInt32();
-            m_Fixed1 = brd.ReadInt32();
-            m_NTables = brd.ReadInt32();
-            m_PtrToFileCryptArea = brd.ReadInt32();
-
-            //Init File Codes
-            m_FileCryptArea = new CryptArea();
-            // The crypt area is read at its own pointer. The table pointer array is read next, so
-            // CryptArea.Load must leave the stream just after the header.
-            m_FileCryptArea.Load(brd, m_PtrToFileCryptArea);
-
-            // load the array of table pointers
-            m_PtrToTable = new int[m_NTables];
-            for (int i = 0; i < m_NTables; i++)
+            try
             {
-                m_PtrToTable[i] = brd.ReadInt32();
-            }
+                // load fixed0, fixed1, number of tables and pointer to file crypt area
+                m_Fixed0 = brd.ReadInt32();
+                m_Fixed1 = brd.ReadInt32();
+                m_NTables = brd.ReadInt32();
+                m_PtrToFileCryptArea = brd.ReadInt32();
 
-            // get the pointer to data part 2, containing table names and column names, descriptors, codes
-            // save the current file offset
-            long saveCurrPos = brd.BaseStream.Position;
+                //Init File Codes
+                m_FileCryptArea = new CryptArea();
+                // The crypt area is read at its own pointer. The table pointer array is read next, so
+                // CryptArea.Load must leave the stream just after the header.
+                m_FileCryptArea.Load(brd, m_PtrToFileCryptArea);
 
-            // read the base of data part 2 and restore the file offset
-            m_BasePartII = brd.ReadInt32();
-            // The word after the pointer array is peeked, not consumed. The descriptors read it
-            // again from the same position.
-            brd.BaseStream.Position = saveCurrPos;
+                // load the array of table pointers
+                m_PtrToTable = new int[m_NTables];
+                for (int i = 0; i < m_NTables; i++)
+                {
+                    m_PtrToTable[i] = brd.ReadInt32();
+                }
 
-            // load the table names, column names, descriptors and codes
-            m_TableDescriptor = new TableDescriptor[m_NTables];
+                // get the pointer to data part 2, containing table names and column names, descriptors, codes
+                // save the current file offset
+                long saveCurrPos = brd.BaseStream.Position;
 
-            for (int i = 0; i < m_NTables; i++)
-            {
-                m_TableDescriptor[i] = new TableDescriptor();
-                m_TableDescriptor[i].BasePartII = m_BasePartII;
-                m_TableDescriptor[i].Load(brd);
-            }
+                // read the base of data part 2 and restore the file offset
+                m_BasePartII = brd.ReadInt32();
+                // The word after the pointer array is peeked, not consumed. The descriptors read it
+                // again from the same position.
+                brd.BaseStream.Position = saveCurrPos;
 
-            // create the tables containing the records and fields
-            m_Table = new Table[m_NTables];
+                // load the table names, column names, descriptors and codes
+                m_TableDescriptor = new TableDescriptor[m_NTables];
 
-            if (m_ProgressBar != null)
-            {
-                this.m_ProgressBar.Maximum = m_NTables;
-            }
+                for (int i = 0; i < m_NTables; i++)
+                {
+                    m_TableDescriptor[i] = new TableDescriptor();
+                    m_TableDescriptor[i].BasePartII = m_BasePartII;
+                    m_TableDescriptor[i].Load(brd);
+                }
 
-            // position the file offset at the Table part1
-            brd.BaseStream.Position = m_PtrToTable[0];
+                // create the tables containing the records and fields
+                m_Table = new Table[m_NTables];
 
-            // load the tables containig data from pointers to tables
-            for (int i = 0; i < m_NTables; i++)
-            {
                 if (m_ProgressBar != null)
                 {
-                    this.m_ProgressBar.Value = i;
+                    this.m_ProgressBar.Maximum = m_NTables;
                 }
 
-                // do the creation of tables here using the number of records and number of fields in TableDescriptor
-                m_Table[i] = new Table(this.m_TableDescriptor[i]);
+                // position the file offset at the Table part1
+                brd.BaseStream.Position = m_PtrToTable[0];
 
-                // update pointer to table if position in file has driffed away
-                if (m_PtrToTable[i] != brd.BaseStream.Position)
+                // load the tables containig data from pointers to tables
+                for (int i = 0; i < m_NTables; i++)
                 {
-                    m_PtrToTable[i] = (int)brd.BaseStream.Position;
+                    if (m_ProgressBar != null)
+                    {
+                        this.m_ProgressBar.Value = i;
+                    }
+
+                    // do the creation of tables here using the number of records and number of fields in TableDescriptor
+                    m_Table[i] = new Table(this.m_TableDescriptor[i]);
+
+                    // update pointer to table if position in file has driffed away
+                    if (m_PtrToTable[i] != brd.BaseStream.Position)
+                    {
+                        m_PtrToTable[i] = (int)brd.BaseStream.Position;
+                    }
+
+                    bool correctTable = m_Table[i].Load(brd, m_PtrToTable[i]);
+                    correctLoad = correctLoad && correctTable;
+                }
+                if (m_ProgressBar != null)
+                {
+                    this.m_ProgressBar.Value = 0;
                 }
 
-                bool correctTable = m_Table[i].Load(brd, m_PtrToTable[i]);
-                correctLoad = correctLoad && correctTable;
+                // compute base of string coding block 
+                m_BaseString = ComputeBaseString();
             }
-            if (m_ProgressBar != null)
+            finally
             {
-                this.m_ProgressBar.Value = 0;
+                //close file
+                brd.Close();
+                fsd.Close();
             }
-
-            // compute base of string coding block 
-            m_BaseString = ComputeBaseString();
-
-            //close file
-            brd.Close();
-            fsd.Close();
 
             return correctLoad;
         }
@@ -174,60 +178,64 @@ namespace FifaLibrary09
         {
             FileStream fsd = new FileStream(fileName, FileMode.Create, FileAccess.Write);
             BinaryWriter bwd = new BinaryWriter(fsd);
-
-            if (m_ProgressBar != null)
-            {
-                this.m_ProgressBar.Maximum = m_NTables;
-            }
-
-            // write fixed0, fixed1, number of tables and pointer to file crypt area
-            bwd.Write(m_Fixed0);
-            bwd.Write(m_Fixed1);
-            bwd.Write(m_NTables);
-            bwd.Write(m_PtrToFileCryptArea);
-
-            // write pointers to tables
-            SetPtrToTable();
-            for (int i = 0; i < m_NTables; i++)
-            {
-                bwd.Write(m_PtrToTable[i]);
-            }
-            m_BasePartII = ComputeBasePartII();
-            // Every descriptor receives the new base, as Load gives every descriptor the same value.
-            for (int i = 0; i < m_NTables; i++) m_TableDescriptor[i].BasePartII = m_BasePartII;
-
-            // write the descriptor part 2
-            for (int i = 0; i < m_NTables; i++)
-            {
-                m_TableDescriptor[i].Save(bwd);
-            }
-
-            m_FileCryptArea.Save(bwd, m_PtrToFileCryptArea);
-
-            // compute string base
-            int stringBase = ComputeBaseString();
-            // Each table's Save returns the next free string offset. The offset is threaded
-            // through in table order, so reordering the tables changes the string layout.
-            int indexT = stringBase;
-
-            // saving the table contents
-            for (int i = 0; i < m_NTables; i++)
+            try
             {
                 if (m_ProgressBar != null)
                 {
-                    this.m_ProgressBar.Value = i;
+                    this.m_ProgressBar.Maximum = m_NTables;
                 }
 
-                indexT = m_Table[i].Save(bwd, m_PtrToTable[i], indexT);
-            }
-            if (m_ProgressBar != null)
-            {
-                this.m_ProgressBar.Value = 0;
-            }
+                // write fixed0, fixed1, number of tables and pointer to file crypt area
+                bwd.Write(m_Fixed0);
+                bwd.Write(m_Fixed1);
+                bwd.Write(m_NTables);
+                bwd.Write(m_PtrToFileCryptArea);
 
-            //close file
-            bwd.Close();
-            fsd.Close();
+                // write pointers to tables
+                SetPtrToTable();
+                for (int i = 0; i < m_NTables; i++)
+                {
+                    bwd.Write(m_PtrToTable[i]);
+                }
+                m_BasePartII = ComputeBasePartII();
+                // Every descriptor receives the new base, as Load gives every descriptor the same value.
+                for (int i = 0; i < m_NTables; i++) m_TableDescriptor[i].BasePartII = m_BasePartII;
+
+                // write the descriptor part 2
+                for (int i = 0; i < m_NTables; i++)
+                {
+                    m_TableDescriptor[i].Save(bwd);
+                }
+
+                m_FileCryptArea.Save(bwd, m_PtrToFileCryptArea);
+
+                // compute string base
+                int stringBase = ComputeBaseString();
+                // Each table's Save returns the next free string offset. The offset is threaded
+                // through in table order, so reordering the tables changes the string layout.
+                int indexT = stringBase;
+
+                // saving the table contents
+                for (int i = 0; i < m_NTables; i++)
+                {
+                    if (m_ProgressBar != null)
+                    {
+                        this.m_ProgressBar.Value = i;
+                    }
+
+                    indexT = m_Table[i].Save(bwd, m_PtrToTable[i], indexT);
+                }
+                if (m_ProgressBar != null)
+                {
+                    this.m_ProgressBar.Value = 0;
+                }
+            }
+            finally
+            {
+                //close file
+                bwd.Close();
+                fsd.Close();
+            }
 
             return true;
         }
@@ -655,9 +663,9 @@ namespace FifaLibrary09
             table = this.Table[TI.career_internationals];
 
             table.TableDescriptor.MinValues[1] = 0;
-            if (table.TableDescriptor.MaxValues[2] != 255)
+            if (table.TableDescriptor.MaxValues[1] != 255)
             {
-                table.TableDescriptor.MaxValues[2] = 255;
+                table.TableDescriptor.MaxValues[1] = 255;
                 differ = false;
             }
 

@@ -23,8 +23,7 @@ namespace FifaLibrary09
         }
 
         /// <summary>
-        /// Overwrites this state with the combined result and also returns it. The result depends
-        /// on which state comes first.
+        /// Overwrites this state with the combined result and also returns it.
         /// </summary>
         public Values CombineWith(RecoverableState otherState)
         {
@@ -48,9 +47,9 @@ namespace FifaLibrary09
         }
 
         /// <summary>
-        /// The rules are not symmetric. For example, Combine(NotRecoverable, Correct) gives
-        /// Recoverable, but Combine(Correct, NotRecoverable) gives NotRecoverable. Swapping the
-        /// arguments changes every caller's outcome.
+        /// The order of the two states does not change the result. For example,
+        /// Combine(NotRecoverable, Correct) and Combine(Correct, NotRecoverable) both give
+        /// NotRecoverable.
         /// </summary>
         private static Values Combine(Values firstState, Values secondState)
         {
@@ -72,8 +71,8 @@ namespace FifaLibrary09
                         default:
                             return firstState;
                     }
-                // A NotRecoverable first state combined with Correct or NotRecoverable becomes
-                // Recoverable, not NotRecoverable.
+                // A NotRecoverable first state combined with Correct or NotRecoverable stays
+                // NotRecoverable.
                 case Values.NotRecoverable:
                     switch (secondState)
                     {
@@ -82,7 +81,7 @@ namespace FifaLibrary09
                             return Values.PartiallyRecoverable;
                         case Values.Correct:
                         case Values.NotRecoverable:
-                            return Values.Recoverable;
+                            return Values.NotRecoverable;
                         case Values.AlreadyRecovered:
                             return Values.AlreadyRecovered;
                         default:
