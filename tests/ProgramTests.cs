@@ -49,6 +49,28 @@ namespace Tests
                 object playerForm = Field(form, "m_PlayerForm");
                 Assert.Equal("Mario", ((TextBox)Field(playerForm, "textFirstName")).Text);
                 ((TextBox)Field(playerForm, "textSurname")).Text = "Bianco";
+                // The overall value moves the rating and the group averages, each within its bounds;
+                // a rating set by hand outlives viewing the player again.
+                Player mario = (Player)FifaEnvironment.Players.SearchId(1);
+                TabControl tabs = (TabControl)Field(playerForm, "tabEditPlayer");
+                tabs.SelectedIndex = 1;
+                NumericUpDown overall = (NumericUpDown)Field(playerForm, "numericRandomize");
+                NumericUpDown goalkeeper = (NumericUpDown)Field(playerForm, "numericGoalkeeperSkills");
+                NumericUpDown defence = (NumericUpDown)Field(playerForm, "numericDefensiveSkills");
+                goalkeeper.Value = 10;
+                overall.Value = 20;
+                Assert.Equal(0, goalkeeper.Value);
+                Assert.Equal(20, mario.m_overallrating);
+                ((TrackBar)Field(playerForm, "trackOverallrating")).Value = 75;
+                defence.Value = 40;
+                tabs.SelectedIndex = 0;
+                tabs.SelectedIndex = 1;
+                Assert.Equal(75, mario.m_overallrating);
+                // the groups already average 26, so only the rating moves
+                defence.Value = 44;
+                overall.Value = 26;
+                Assert.Equal(26, mario.m_overallrating);
+                tabs.SelectedIndex = 0;
                 // a jump to the country of the current player keeps him current
                 FifaControls09.PickUpControl pickUp = (FifaControls09.PickUpControl)Field(playerForm, "pickUpControl");
                 pickUp.combo.SelectedIndex = 3;

@@ -154,10 +154,9 @@ namespace ManagerMaster
             #endregion
 
             #region Other character attributes
-            // With this gate closed, setting numericRandomize does not shift the five group
-            // averages. Its handler still sets the overall rating slider whenever the value
-            // changes, so this load also sets the player's m_overallrating to the average role
-            // attribute, replacing the value loaded above.
+            // With this gate closed, setting numericRandomize neither shifts the five group
+            // averages nor moves the overall rating slider, so the player's m_overallrating keeps
+            // the value loaded above.
             m_OverallSema = false;
             numericRandomize.Value = ((Player)m_CurrentPlayer).GetAverageRoleAttribute();
             numericRetirementAge.Value = ((Player)m_CurrentPlayer).m_retirementage;
@@ -249,6 +248,9 @@ namespace ManagerMaster
                 m_OverallSema = false;
 
                 int newvalue = (int)numericRandomize.Value;
+                // The overall rating slider, and through its handler the player's
+                // m_overallrating, take the value set here.
+                trackOverallrating.Value = newvalue;
                 // The diff is measured against what the player reports now, before any group
                 // average below is changed.
                 int oldvalue = ((Player)m_CurrentPlayer).GetAverageRoleAttribute();
@@ -257,42 +259,48 @@ namespace ManagerMaster
 
                 if (diff == 0) { m_OverallSema = true; return; }
 
-                // Each group average moves by the same diff and is capped at 99, e.g. 97 + 5 gives
-                // 99. Setting a group value fires that group's handler, which shifts its sliders
-                // and so the player's fields, because m_AttributesSema is not closed here.
-                if (numericGoalkeeperSkills.Value + diff < 100)
+                // Each group average moves by the same diff and is kept within its minimum and 99,
+                // e.g. 97 + 5 gives 99 and 3 - 5 gives 0. Setting a group value fires that group's
+                // handler, which shifts its sliders and so the player's fields, because
+                // m_AttributesSema is not closed here.
+                if (numericGoalkeeperSkills.Value + diff < numericGoalkeeperSkills.Minimum)
+                    numericGoalkeeperSkills.Value = numericGoalkeeperSkills.Minimum;
+                else if (numericGoalkeeperSkills.Value + diff < 100)
                     numericGoalkeeperSkills.Value += diff;
                 else
                     numericGoalkeeperSkills.Value = 99;
 
 
-                if (numericDefensiveSkills.Value + diff < 100)
+                if (numericDefensiveSkills.Value + diff < numericDefensiveSkills.Minimum)
+                    numericDefensiveSkills.Value = numericDefensiveSkills.Minimum;
+                else if (numericDefensiveSkills.Value + diff < 100)
                     numericDefensiveSkills.Value += diff;
                 else
                     numericDefensiveSkills.Value = 99;
 
-                if (numericMidfielderSkills.Value + diff < 100)
+                if (numericMidfielderSkills.Value + diff < numericMidfielderSkills.Minimum)
+                    numericMidfielderSkills.Value = numericMidfielderSkills.Minimum;
+                else if (numericMidfielderSkills.Value + diff < 100)
                     numericMidfielderSkills.Value += diff;
                 else
                     numericMidfielderSkills.Value = 99;
 
-                if (numericAttackingSkills.Value + diff < 100)
+                if (numericAttackingSkills.Value + diff < numericAttackingSkills.Minimum)
+                    numericAttackingSkills.Value = numericAttackingSkills.Minimum;
+                else if (numericAttackingSkills.Value + diff < 100)
                     numericAttackingSkills.Value += diff;
                 else
                     numericAttackingSkills.Value = 99;
 
-                if (numericPhysicalSkills.Value + diff < 100)
+                if (numericPhysicalSkills.Value + diff < numericPhysicalSkills.Minimum)
+                    numericPhysicalSkills.Value = numericPhysicalSkills.Minimum;
+                else if (numericPhysicalSkills.Value + diff < 100)
                     numericPhysicalSkills.Value += diff;
                 else
                     numericPhysicalSkills.Value = 99;
 
                 m_OverallSema = true;
             }
-
-            // This runs whether or not the gate is open, so every change to numericRandomize also
-            // moves the overall rating slider and, through its handler, the player's
-            // m_overallrating.
-            trackOverallrating.Value = (int)numericRandomize.Value;
 		}
 
 
