@@ -28,8 +28,27 @@ namespace Tests
             using (SampleGameFolder game = new SampleGameFolder())
             {
                 SoundMaster.SoundMasterForm form = new SoundMaster.SoundMasterForm();
+                string tune = Path.Combine(game.Root, "data/audio/league_tune.asf");
+                byte[] tuneBytes = File.ReadAllBytes(tune);
+                File.Delete(tune);
                 Click(form, "menuChants_Click");
-                Assert.Equal(6, ((ListView)Field(form, "listChants")).Items.Count);
+                ListView chants = (ListView)Field(form, "listChants");
+                Assert.Equal(6, chants.Items.Count);
+                // a league chant of a league the database lacks, and whose audio file is missing,
+                // shows no league and keeps its name; the list keeps a selection once it has its
+                // window
+                Assert.NotEqual(IntPtr.Zero, chants.Handle);
+                foreach (ListViewItem item in chants.Items)
+                    if (((ChantHeader)item.Tag).ChantType == EChantType.League)
+                    {
+                        ((ChantHeader)item.Tag).Id = 9;
+                        item.Selected = true;
+                    }
+                Assert.Equal("", ((ComboBox)Field(form, "comboIdentifier")).Text);
+                ChantHeader league = (ChantHeader)chants.SelectedItems[0].Tag;
+                Assert.Equal("league_tune", league.Name);
+                league.Id = 1;
+                File.WriteAllBytes(tune, tuneBytes);
                 Click(form, "menuCloneReference_Click");
                 Click(form, "menuSave_Click");
                 // closed and opened again in the same window, on lists loaded again
@@ -138,8 +157,27 @@ namespace Tests
                 Assert.Null(((FifaBigFile)Field(form, "m_DatBig")).GetArchivedFile("pn0001.dat"));
                 Assert.Null(((FifaBigFile)Field(form, "m_HdrBig")).GetArchivedFile("pn0001.hdr"));
                 Assert.NotNull(((FifaBigFile)Field(form, "m_HdrBig")).GetArchivedFile("pn0003.hdr"));
+                // removed, then Remove again with no speech current
+                Click(form, "menuRemovePlayer_Click");
+                Click(form, "menuRemovePlayer_Click");
+                Assert.Null(((FifaBigFile)Field(form, "m_HdrBig")).GetArchivedFile("pn0002.hdr"));
                 form.Dispose();
             }
+        }
+
+        [Fact]
+        public void SoundMasterExtractsAPatchIntoItsFolders()
+        {
+            SoundMaster.SoundMasterForm form = new SoundMaster.SoundMasterForm();
+            MemoryStream patch = new MemoryStream();
+            ICSharpCode.SharpZipLib.Zip.ZipOutputStream zip = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(patch);
+            form.AddStreamToZip(zip, new MemoryStream(new byte[] { 1, 2, 3 }), "speech/pn0001.dat");
+            zip.Finish();
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            form.ZipExtractAllFiles(new ICSharpCode.SharpZipLib.Zip.ZipInputStream(new MemoryStream(patch.ToArray())), folder);
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(folder, "speech/pn0001.dat")));
+            form.Dispose();
         }
 
         [Fact]

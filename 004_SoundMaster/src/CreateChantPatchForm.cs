@@ -224,33 +224,44 @@ namespace SoundMaster
 			}
 			
 			ZipOutputStream stream = new ZipOutputStream(File.Create(filename));
-			// Level 9 is the highest compression level in SharpZipLib.
-			stream.SetLevel(9);
-
-			MemoryStream ms = new MemoryStream();
-			chantsPatchDataSet.WriteXml(ms);
-			// Rewind after WriteXml, which leaves the position at the end; otherwise
-			// AddStreamToZip would read nothing from it.
-			ms.Seek(0, SeekOrigin.Begin);
-
-			m_SoundMasterForm.AddStreamToZip(stream, ms, "chants.xml");
-			ms.Close();
-
-			for(int i = 0; i < audioList.Count; ++ i)
+			try
 			{
-				string entryName = (string)audioList[i] + ".asf";
-				// Audio files are read from AudioFolder as Name plus ".asf" and stored at the zip
-				// root under that same file name.
-				string path = this.m_SoundMasterForm.AudioFolder + "\\" + (string)audioList[i] + ".asf";
+				// Level 9 is the highest compression level in SharpZipLib.
+				stream.SetLevel(9);
 
-				FileStream fs = File.OpenRead(path);
-				m_SoundMasterForm.AddStreamToZip(stream, fs, entryName);
-				fs.Close();
+				MemoryStream ms = new MemoryStream();
+				chantsPatchDataSet.WriteXml(ms);
+				// Rewind after WriteXml, which leaves the position at the end; otherwise
+				// AddStreamToZip would read nothing from it.
+				ms.Seek(0, SeekOrigin.Begin);
+
+				m_SoundMasterForm.AddStreamToZip(stream, ms, "chants.xml");
+				ms.Close();
+
+				for(int i = 0; i < audioList.Count; ++ i)
+				{
+					string entryName = (string)audioList[i] + ".asf";
+					// Audio files are read from AudioFolder as Name plus ".asf" and stored at the zip
+					// root under that same file name.
+					string path = this.m_SoundMasterForm.AudioFolder + "\\" + (string)audioList[i] + ".asf";
+
+					FileStream fs = File.OpenRead(path);
+					try
+					{
+						m_SoundMasterForm.AddStreamToZip(stream, fs, entryName);
+					}
+					finally
+					{
+						fs.Close();
+					}
+				}
 			}
-
-			// Finish must come before Close so the zip's central directory is written.
-			stream.Finish();
-			stream.Close();
+			finally
+			{
+				// Finish must come before Close so the zip's central directory is written.
+				stream.Finish();
+				stream.Close();
+			}
 		}
 
 		/// <summary>

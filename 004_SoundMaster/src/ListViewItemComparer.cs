@@ -51,9 +51,8 @@ namespace SoundMaster
             {
                 int valX = Convert.ToInt32(strX);
                 int valY = Convert.ToInt32(strY);
-                // Subtraction can overflow for values far apart, e.g. int.MinValue minus 1 wraps
-                // to a large positive number. Non-numeric text makes Convert.ToInt32 throw.
-                returnVal = valX - valY;
+                // Non-numeric text makes Convert.ToInt32 throw.
+                returnVal = valX.CompareTo(valY);
             }
             else
                 returnVal = String.Compare(strX, strY);

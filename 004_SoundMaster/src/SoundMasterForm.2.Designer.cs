@@ -333,19 +333,27 @@ namespace SoundMaster
 				string targetPath = Path.GetFullPath(exportFolder + "\\" + zipEntry.Name);
 				if (!targetPath.StartsWith(baseFolder, StringComparison.OrdinalIgnoreCase))
 					return;
+				if (directoryName != String.Empty)
+					Directory.CreateDirectory(Path.GetDirectoryName(targetPath));
 				FileStream streamWriter = File.Create(targetPath);
 				int size = 2048;
 				byte[] data = new byte[2048];
 
-				while (true)
+				try
 				{
-					size = zip.Read(data, 0, data.Length);
-					if (size > 0)
-						streamWriter.Write(data, 0, size);
-					else
-						break;
+					while (true)
+					{
+						size = zip.Read(data, 0, data.Length);
+						if (size > 0)
+							streamWriter.Write(data, 0, size);
+						else
+							break;
+					}
 				}
-				streamWriter.Close();
+				finally
+				{
+					streamWriter.Close();
+				}
 			}
 		}
 
@@ -685,8 +693,8 @@ namespace SoundMaster
 			{
 				m_DatBigFileName = Path.GetFileName(bigFileName);
 				m_HdrBigFileName = m_DatBigFileName.Replace("dat", "hdr");
+				AskAndOpenCommentary();
 			}
-			AskAndOpenCommentary();
 		}
 
 		private void comboShow_SelectedIndexChanged(object sender, EventArgs e)

@@ -296,13 +296,16 @@ namespace SoundMaster
 				
 				case 3: // league
 					this.comboIdentifier.SelectedItem = FifaEnvironment.Leagues.SearchId(cHeader.Id);
-					uname = this.comboIdentifier.SelectedItem.ToString();
+					if (this.comboIdentifier.SelectedItem != null)
+						uname = this.comboIdentifier.SelectedItem.ToString();
+					else
+						uname = "Undefined";
 					this.comboEvent.SelectedItem = cHeader.Event.ToString();
 					break;
 			}
 			
-			// Only the player branch sets "Undefined", when no player matches the id. The
-			// identifier text is then left blank.
+			// The player and league branches set "Undefined" when no player or league matches the
+			// id. The identifier text is then left blank.
 			if (uname == "Undefined")
 			{
 				comboIdentifier.Text = "";
@@ -488,6 +491,7 @@ namespace SoundMaster
 					warnWord = "Warning on file " + asfName + ".\r\n One or more chants are referenced but are not present. Do you want to continue anyway? If you choose YES this can cause a FIFA crash at run-time";
 					dlg = new AskContinueForm(warnWord);
 					dlgRes = dlg.ShowDialog();
+					dlg.Dispose();
 					switch (dlgRes)
 					{
 						case DialogResult.Yes:
@@ -495,7 +499,6 @@ namespace SoundMaster
 						case DialogResult.No:
 							return false;
 					}
-					dlg.Dispose();
 				}
 			}
 			return true;
@@ -907,7 +910,6 @@ namespace SoundMaster
 				if (stop) break;
 				if (replace)
 				{
-					nImported ++;
 					// import the file(s)
 					statusBar.Text = "Importing " + fileName;
 					
@@ -931,6 +933,7 @@ namespace SoundMaster
 					// and m_CommentaryHeaders.
 					ImportFileInBig(headerName, m_HdrBig);
 					ImportFileInBig(sampleName, m_DatBig);
+					nImported ++;
 					if (!alreadyPresent)
 					{
 						cHeader.SetTarget(
@@ -992,6 +995,7 @@ namespace SoundMaster
 					statusBar.Text = "Unable to import " + fileName;
 				}
 			}
+			openDlg.Dispose();
 		}
 		
 		/// <summary>

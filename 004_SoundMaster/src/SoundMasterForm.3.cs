@@ -369,7 +369,9 @@ namespace SoundMaster
 
 		private void comboChantNames_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if(m_ChantHeader == null)
+			// No name is selected when the shown chant's audio file is missing from the list; its
+			// name is kept.
+			if(m_ChantHeader == null || comboChantNames.SelectedItem == null)
 				return;
 
 			string s = (string)comboChantNames.SelectedItem;
@@ -463,7 +465,7 @@ namespace SoundMaster
 		/// </summary>
 		private void RemoveTarget()
 		{
-			if(!m_CommentaryHeader.IsClonable)
+			if(m_CommentaryHeader == null || !m_CommentaryHeader.IsClonable)
 			{
 				m_UserMessages.ShowMessage(1021);
 				statusBar.Text = "Cannot remove - Ready";
@@ -618,13 +620,15 @@ namespace SoundMaster
 
 			m_CommentaryHeader = currentCommentaryHeader;
 			RemoveTarget();
+			// RemoveTarget clears m_CommentaryHeader only when the original is removed.
+			bool removed = m_CommentaryHeader == null;
 
 			m_CommentaryHeader = clonedCommentaryHeader;
 			listSpeech.SelectedItem = m_CommentaryHeader;
 			listSpeech.TopIndex = listSpeech.Items.IndexOf(listSpeech.SelectedItem);
 			// Called by hand so the sound list is reloaded for the clone.
 			listSpeech_SelectedIndexChanged(listSpeech, null);
-			statusBar.Text = "Reassigned - Ready";
+			statusBar.Text = removed ? "Reassigned - Ready" : "Cloned - Ready";
 		}
 		//**************************************************************************************
 		// End Speech Event Handlers
