@@ -184,6 +184,8 @@ namespace FaceDesignMaster09
             FifaEnvironment.LangDbFileName = RegistryInfo.GetLanguageFilename09();
 
             Open();
+            if (!m_OpenFileFlag)
+                return;
             
             // Filter slot 0 matches "All" in FilterByList and needs no value list. Slots 1..3
             // match "Head Type", "Team" and "Country".
@@ -234,6 +236,8 @@ namespace FaceDesignMaster09
                 return;
 
             Open();
+            if (!m_OpenFileFlag)
+                return;
             IdArrayList[] filterArray = { null, null, null, null };
             IdArrayList genericList = new IdArrayList();
             IdString genericSpecific = new IdString((int)Player.ePlayerHeadType.Specific, "Specific");
@@ -1833,8 +1837,11 @@ namespace FaceDesignMaster09
             openFileDialog01.Dispose();
 
 
-            // GDI+ keeps the image file locked for as long as this Bitmap is alive.
-            Bitmap bmp = new Bitmap(fileName);
+            // GDI+ keeps the image file locked for as long as a Bitmap read from it is alive, so
+            // a copy is kept and the file is released at once.
+            Bitmap file = new Bitmap(fileName);
+            Bitmap bmp = new Bitmap(file);
+            file.Dispose();
             if (bmp == null)
                 return null;
 
