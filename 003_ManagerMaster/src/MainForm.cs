@@ -57,9 +57,6 @@ namespace ManagerMaster
                 FifaEnvironment.UserMessages.ShowMessage(FifaMessageTable.eFifaMessageId.Register09_notfound);
                 return;
             }
-            FifaEnvironment.RootDir = RegistryInfo.GetInstallDir09();
-            FifaEnvironment.FifaDbFileName = RegistryInfo.GetDbFilename09();
-            FifaEnvironment.LangDbFileName = RegistryInfo.GetLanguageFilename09();
             statusBar.Text = "Opening fat file";
             this.Refresh();
             // Without the archives only the photos, textures and heads are missing: the
