@@ -8,7 +8,7 @@ cd "$(dirname "$0")"
 here=$(pwd)
 case "$1" in
     SoundMaster) dir=004_SoundMaster ;;
-    ManagerMaster) dir=003_ManagerMaster ;;
+    ManagerMaster) dir=ManagerMaster ;;
     FaceDesignMaster09) dir=001_FaceDesignMaster09 ;;
     *) echo "usage: bash start.sh SoundMaster|ManagerMaster|FaceDesignMaster09"; exit 1 ;;
 esac
