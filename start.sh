@@ -7,7 +7,7 @@ set -e
 cd "$(dirname "$0")"
 here=$(pwd)
 case "$1" in
-    SoundMaster) dir=004_SoundMaster ;;
+    SoundMaster) dir=SoundMaster ;;
     ManagerMaster) dir=ManagerMaster ;;
     FaceDesignMaster09) dir=001_FaceDesignMaster09 ;;
     *) echo "usage: bash start.sh SoundMaster|ManagerMaster|FaceDesignMaster09"; exit 1 ;;
