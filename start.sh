@@ -9,7 +9,7 @@ here=$(pwd)
 case "$1" in
     SoundMaster) dir=SoundMaster ;;
     ManagerMaster) dir=ManagerMaster ;;
-    FaceDesignMaster09) dir=001_FaceDesignMaster09 ;;
+    FaceDesignMaster09) dir=FaceDesignMaster09 ;;
     *) echo "usage: bash start.sh SoundMaster|ManagerMaster|FaceDesignMaster09"; exit 1 ;;
 esac
 dotnet build FifaMaster09.sln -v quiet -nologo
