@@ -7,9 +7,7 @@ set -e
 cd "$(dirname "$0")"
 here=$(pwd)
 case "$1" in
-    SoundMaster) dir=SoundMaster ;;
-    ManagerMaster) dir=ManagerMaster ;;
-    FaceDesignMaster09) dir=FaceDesignMaster09 ;;
+    SoundMaster|ManagerMaster|FaceDesignMaster09) dir=$1 ;;
     *) echo "usage: bash start.sh SoundMaster|ManagerMaster|FaceDesignMaster09"; exit 1 ;;
 esac
 dotnet build FifaMaster09.sln -v quiet -nologo
