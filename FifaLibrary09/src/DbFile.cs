@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Data;
 using System.IO;
-using System.Xml.Serialization;
 
 namespace FifaLibrary09
 {
@@ -209,11 +208,10 @@ namespace FifaLibrary09
 
                 m_FileCryptArea.Save(bwd, m_PtrToFileCryptArea);
 
-                // compute string base
-                int stringBase = ComputeBaseString();
-                // Each table's Save returns the next free string offset. The offset is threaded
-                // through in table order, so reordering the tables changes the string layout.
-                int indexT = stringBase;
+                // Each table's Save returns the next free string offset, starting at the string
+                // base. The offset is threaded through in table order, so reordering the tables
+                // changes the string layout.
+                int stringOffset = ComputeBaseString();
 
                 // saving the table contents
                 for (int i = 0; i < m_NTables; i++)
@@ -223,7 +221,7 @@ namespace FifaLibrary09
                         this.m_ProgressBar.Value = i;
                     }
 
-                    indexT = m_Table[i].Save(bwd, m_PtrToTable[i], indexT);
+                    stringOffset = m_Table[i].Save(bwd, m_PtrToTable[i], stringOffset);
                 }
                 if (m_ProgressBar != null)
                 {
@@ -364,7 +362,7 @@ namespace FifaLibrary09
         /// </summary>
         public bool Expand()
         {
-            bool differ = true;
+            bool unchanged = true;
 
             Table table = this.Table[TI.teams];
 
@@ -374,77 +372,77 @@ namespace FifaLibrary09
             if (table.TableDescriptor.MaxValues[6] != 13)
             {
                 table.TableDescriptor.MaxValues[6] = 13;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[1] = 1;
             if (table.TableDescriptor.MaxValues[1] != 4096)
             {
                 table.TableDescriptor.MaxValues[1] = 4096;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[2] = 1;
             if (table.TableDescriptor.MaxValues[2] != 2048)
             {
                 table.TableDescriptor.MaxValues[2] = 2048;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[11] = 0;
             if (table.TableDescriptor.MaxValues[11] != 255)
             {
                 table.TableDescriptor.MaxValues[11] = 255;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[12] = 0;
             if (table.TableDescriptor.MaxValues[12] != 255)
             {
                 table.TableDescriptor.MaxValues[12] = 255;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[13] = 0;
             if (table.TableDescriptor.MaxValues[13] != 255)
             {
                 table.TableDescriptor.MaxValues[13] = 255;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[3] = 1;
             if (table.TableDescriptor.MaxValues[3] != 2048)
             {
                 table.TableDescriptor.MaxValues[3] = 2048;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[20] = 0;
             if (table.TableDescriptor.MaxValues[20] != 2047)
             {
                 table.TableDescriptor.MaxValues[20] = 2047;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[0] = 0;
             if (table.TableDescriptor.MaxValues[0] != 262143)
             {
                 table.TableDescriptor.MaxValues[0] = 262143;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[7] = 0;
             if (table.TableDescriptor.MaxValues[7] != 262143)
             {
                 table.TableDescriptor.MaxValues[7] = 262143;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[8] = 0;
             if (table.TableDescriptor.MaxValues[8] != 262143)
             {
                 table.TableDescriptor.MaxValues[8] = 262143;
-                differ = false;
+                unchanged = false;
             }
 
 
@@ -455,7 +453,7 @@ namespace FifaLibrary09
             if (table.TableDescriptor.MaxValues[0] != 255)
             {
                 table.TableDescriptor.MaxValues[0] = 255;
-                differ = false;
+                unchanged = false;
             }
 
             table = this.Table[TI.teamwrite];
@@ -464,42 +462,42 @@ namespace FifaLibrary09
             if (table.TableDescriptor.MaxValues[2] != 2047)
             {
                 table.TableDescriptor.MaxValues[2] = 2047;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[9] = 1;
             if (table.TableDescriptor.MaxValues[9] != 524288)
             {
                 table.TableDescriptor.MaxValues[9] = 524288;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[12] = 1;
             if (table.TableDescriptor.MaxValues[12] != 524288)
             {
                 table.TableDescriptor.MaxValues[12] = 524288;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[11] = 1;
             if (table.TableDescriptor.MaxValues[11] != 524288)
             {
                 table.TableDescriptor.MaxValues[11] = 524288;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[10] = 1;
             if (table.TableDescriptor.MaxValues[10] != 524288)
             {
                 table.TableDescriptor.MaxValues[10] = 524288;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[13] = 1;
             if (table.TableDescriptor.MaxValues[13] != 524288)
             {
                 table.TableDescriptor.MaxValues[13] = 524288;
-                differ = false;
+                unchanged = false;
             }
 
             table = this.Table[TI.teamkits];
@@ -508,21 +506,21 @@ namespace FifaLibrary09
             if (table.TableDescriptor.MaxValues[28] != 4096)
             {
                 table.TableDescriptor.MaxValues[28] = 4096;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[29] = 1;
             if (table.TableDescriptor.MaxValues[29] != 4096)
             {
                 table.TableDescriptor.MaxValues[29] = 4096;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[6] = 0;
             if (table.TableDescriptor.MaxValues[6] != 3)
             {
                 table.TableDescriptor.MaxValues[6] = 3;
-                differ = false;
+                unchanged = false;
             }
 
 
@@ -534,42 +532,42 @@ namespace FifaLibrary09
             if (table.TableDescriptor.MaxValues[0] != 262143)
             {
                 table.TableDescriptor.MaxValues[0] = 262143;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[6] = 0;
             if (table.TableDescriptor.MaxValues[6] != 31)
             {
                 table.TableDescriptor.MaxValues[6] = 31;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[7] = 0;
             if (table.TableDescriptor.MaxValues[7] != 31)
             {
                 table.TableDescriptor.MaxValues[7] = 31;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[8] = 0;
             if (table.TableDescriptor.MaxValues[8] != 7)
             {
                 table.TableDescriptor.MaxValues[8] = 7;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[2] = 1800;
             if (table.TableDescriptor.MaxValues[2] != 2008)
             {
                 table.TableDescriptor.MaxValues[2] = 2008;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[3] = 1;
             if (table.TableDescriptor.MaxValues[3] != 32)
             {
                 table.TableDescriptor.MaxValues[3] = 32;
-                differ = false;
+                unchanged = false;
             }
 
 
@@ -580,41 +578,41 @@ namespace FifaLibrary09
             if (table.TableDescriptor.MaxValues[34] != 4095)
             {
                 table.TableDescriptor.MaxValues[34] = 4095;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[105] = 0;
             if (table.TableDescriptor.MaxValues[105] != 15)
             {
                 table.TableDescriptor.MaxValues[105] = 15;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[102] = 1;
             if (table.TableDescriptor.MaxValues[102] != 524288)
             {
                 table.TableDescriptor.MaxValues[102] = 524288;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[103] = 0;
             if (table.TableDescriptor.MaxValues[103] != 255)
             {
                 table.TableDescriptor.MaxValues[103] = 255;
-                differ = false;
+                unchanged = false;
             }
             table.TableDescriptor.MinValues[108] = 0;
             if (table.TableDescriptor.MaxValues[108] != 262143)
             {
                 table.TableDescriptor.MaxValues[108] = 262143;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[107] = 0;
             if (table.TableDescriptor.MaxValues[107] != 262143)
             {
                 table.TableDescriptor.MaxValues[107] = 262143;
-                differ = false;
+                unchanged = false;
             }
 
 
@@ -625,7 +623,7 @@ namespace FifaLibrary09
             if (table.TableDescriptor.MaxValues[0] != 99)
             {
                 table.TableDescriptor.MaxValues[0] = 99;
-                differ = false;
+                unchanged = false;
             }
 
             table = this.Table[TI.referees];
@@ -634,21 +632,21 @@ namespace FifaLibrary09
             if (table.TableDescriptor.MaxValues[2] != 255)
             {
                 table.TableDescriptor.MaxValues[2] = 255;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MinValues[31] = 0;
             if (table.TableDescriptor.MaxValues[31] != 4095)
             {
                 table.TableDescriptor.MaxValues[31] = 4095;
-                differ = false;
+                unchanged = false;
             }
 
             table.TableDescriptor.MaxValues[0] = -1000;
             if (table.TableDescriptor.MinValues[0] != -2023)
             {
                 table.TableDescriptor.MinValues[0] = -2023;
-                differ = false;
+                unchanged = false;
             }
 
             table = this.Table[TI.finalstadiums];
@@ -657,7 +655,7 @@ namespace FifaLibrary09
             if (table.TableDescriptor.MaxValues[0] != 2048)
             {
                 table.TableDescriptor.MaxValues[0] = 2048;
-                differ = false;
+                unchanged = false;
             }
 
             table = this.Table[TI.career_internationals];
@@ -666,7 +664,7 @@ namespace FifaLibrary09
             if (table.TableDescriptor.MaxValues[1] != 255)
             {
                 table.TableDescriptor.MaxValues[1] = 255;
-                differ = false;
+                unchanged = false;
             }
 
             table = this.Table[TI.leagues];
@@ -675,7 +673,7 @@ namespace FifaLibrary09
             if (table.TableDescriptor.MaxValues[1] != 255)
             {
                 table.TableDescriptor.MaxValues[1] = 255;
-                differ = false;
+                unchanged = false;
             }
 
             table = this.Table[TI.rewards];
@@ -684,10 +682,10 @@ namespace FifaLibrary09
             if (table.TableDescriptor.MaxValues[1] != 33554431)
             {
                 table.TableDescriptor.MaxValues[1] = 33554431;
-                differ = false;
+                unchanged = false;
             }
 
-            return differ;
+            return unchanged;
         }
 
         /// <summary>
