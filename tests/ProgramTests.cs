@@ -168,16 +168,19 @@ namespace Tests
         [Fact]
         public void SoundMasterExtractsAPatchIntoItsFolders()
         {
-            SoundMaster.SoundMasterForm form = new SoundMaster.SoundMasterForm();
-            MemoryStream patch = new MemoryStream();
-            ICSharpCode.SharpZipLib.Zip.ZipOutputStream zip = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(patch);
-            form.AddStreamToZip(zip, new MemoryStream(new byte[] { 1, 2, 3 }), "speech/pn0001.dat");
-            zip.Finish();
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
-            form.ZipExtractAllFiles(new ICSharpCode.SharpZipLib.Zip.ZipInputStream(new MemoryStream(patch.ToArray())), folder);
-            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(folder, "speech/pn0001.dat")));
-            form.Dispose();
+            using (new SampleGameFolder())
+            {
+                SoundMaster.SoundMasterForm form = new SoundMaster.SoundMasterForm();
+                MemoryStream patch = new MemoryStream();
+                ICSharpCode.SharpZipLib.Zip.ZipOutputStream zip = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(patch);
+                form.AddStreamToZip(zip, new MemoryStream(new byte[] { 1, 2, 3 }), "speech/pn0001.dat");
+                zip.Finish();
+                string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+                Directory.CreateDirectory(folder);
+                form.ZipExtractAllFiles(new ICSharpCode.SharpZipLib.Zip.ZipInputStream(new MemoryStream(patch.ToArray())), folder);
+                Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(folder, "speech/pn0001.dat")));
+                form.Dispose();
+            }
         }
 
         [Fact]
