@@ -432,7 +432,7 @@ namespace ManagerMaster
 				// rebuilt only when the player has no photo of his own.
 				if (!m_CurrentPlayer.m_HasSpecificPhoto)
 				{
-					viewer2DPlayerGui.Picture = (Image)m_CurrentPlayer.GetPhoto();
+					viewer2DPlayerGui.Picture = m_CurrentPlayer.GetPhoto();
 				}
 				if ((checkShow3D.Checked | checkShowTexures.Checked) && !m_CurrentPlayer.HasSpecificHeadModel)
 				{
@@ -501,7 +501,7 @@ namespace ManagerMaster
 				m_CurrentPlayer.m_facialhairtypecode = domainFacialHair.SelectedIndex;
 				if (!m_CurrentPlayer.m_HasSpecificPhoto)
 				{
-					viewer2DPlayerGui.Picture = (Image)m_CurrentPlayer.GetPhoto();
+					viewer2DPlayerGui.Picture = m_CurrentPlayer.GetPhoto();
 				}
 				if ((checkShow3D.Checked | checkShowTexures.Checked) && !m_CurrentPlayer.HasSpecificHeadModel)
 				{

@@ -14,47 +14,47 @@ namespace ManagerMaster
         //
         private void trackSprintSpeed_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_sprintspeed = trackSprintSpeed.Value;
+            m_CurrentPlayer.m_sprintspeed = trackSprintSpeed.Value;
             // This keeps only the text before the first space and then appends the value. For
             // example, "Stamina 75" becomes "Stamina", then "Stamina 80". A caption with no space
             // makes IndexOf return -1, and Substring then throws.
             labelSprintSpeed.Text = labelSprintSpeed.Text.Substring(0, labelSprintSpeed.Text.IndexOf(' '));
-            labelSprintSpeed.Text += " " + (m_CurrentPlayer as Player).m_sprintspeed.ToString();
+            labelSprintSpeed.Text += " " + m_CurrentPlayer.m_sprintspeed.ToString();
             // m_AttributesSema is cleared while numericPhysicalSkills is set. Any of these
             // handlers fired during that assignment then store their own value but skip
             // recomputing the mean, which prevents re-entrant recomputation.
             if (m_AttributesSema == true)
             {
                 m_AttributesSema = false;
-                numericPhysicalSkills.Value = (decimal )(m_CurrentPlayer as Player).ComputeMeanAttributes(4);
+                numericPhysicalSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(4);
                 m_AttributesSema = true;
             }
         }
 
         private void trackStamina_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_stamina = trackStamina.Value;
+            m_CurrentPlayer.m_stamina = trackStamina.Value;
             // Same caption rebuild and recompute guard as the sprint speed handler.
             labelStamina.Text = labelStamina.Text.Substring(0, labelStamina.Text.IndexOf(' '));
-            labelStamina.Text += " " + (m_CurrentPlayer as Player).m_stamina.ToString();
+            labelStamina.Text += " " + m_CurrentPlayer.m_stamina.ToString();
             if (m_AttributesSema == true)
             {
                 m_AttributesSema = false;
-                numericPhysicalSkills.Value = (decimal )(m_CurrentPlayer as Player).ComputeMeanAttributes(4);
+                numericPhysicalSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(4);
                 m_AttributesSema = true;
             }
         }
 
         private void trackStrength_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_strength = trackStrength.Value;
+            m_CurrentPlayer.m_strength = trackStrength.Value;
             // Same caption rebuild and recompute guard as the sprint speed handler.
             labelStrength.Text = labelStrength.Text.Substring(0, labelStrength.Text.IndexOf(' '));
-            labelStrength.Text += " " + (m_CurrentPlayer as Player).m_strength.ToString();
+            labelStrength.Text += " " + m_CurrentPlayer.m_strength.ToString();
             if (m_AttributesSema == true)
             {
                 m_AttributesSema = false;
-                numericPhysicalSkills.Value = (decimal)(m_CurrentPlayer as Player).ComputeMeanAttributes(4);
+                numericPhysicalSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(4);
                 m_AttributesSema = true;
             }
         }
@@ -62,35 +62,35 @@ namespace ManagerMaster
 
         private void trackReactions_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_reactions = trackReactions.Value;
+            m_CurrentPlayer.m_reactions = trackReactions.Value;
             // Same caption rebuild and recompute guard as the sprint speed handler.
             labelReactions.Text = labelReactions.Text.Substring(0, labelReactions.Text.IndexOf(' '));
-            labelReactions.Text += " " + (m_CurrentPlayer as Player).m_reactions.ToString();
+            labelReactions.Text += " " + m_CurrentPlayer.m_reactions.ToString();
             if (m_AttributesSema == true)
             {
                 m_AttributesSema = false;
-                numericPhysicalSkills.Value = (decimal)(m_CurrentPlayer as Player).ComputeMeanAttributes(4);
+                numericPhysicalSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(4);
                 m_AttributesSema = true;
             }
         }
 
         private void trackTactical_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_tacticalawareness = trackTactical.Value;
+            m_CurrentPlayer.m_tacticalawareness = trackTactical.Value;
             // Same caption rebuild and recompute guard as the sprint speed handler.
             labelTactical.Text = labelTactical.Text.Substring(0, labelTactical.Text.IndexOf(' '));
-            labelTactical.Text += " " + (m_CurrentPlayer as Player).m_tacticalawareness.ToString();
+            labelTactical.Text += " " + m_CurrentPlayer.m_tacticalawareness.ToString();
             if (m_AttributesSema == true)
             {
                 m_AttributesSema = false;
-                numericPhysicalSkills.Value = (decimal)(m_CurrentPlayer as Player).ComputeMeanAttributes(4);
+                numericPhysicalSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(4);
                 m_AttributesSema = true;
             }
         }
 
         private void trackPotential_ValueChanged(object sender, EventArgs e)
         {
-            Player p = m_CurrentPlayer as Player;
+            Player p = m_CurrentPlayer;
             p.m_potential = trackPotential.Value;
             // Same caption rebuild and recompute guard as the sprint speed handler.
             labelPotential.Text = labelPotential.Text.Substring(0, labelPotential.Text.IndexOf(' '));
@@ -98,7 +98,7 @@ namespace ManagerMaster
             if (m_AttributesSema == true)
             {
                 m_AttributesSema = false;
-                numericPhysicalSkills.Value = (decimal)(m_CurrentPlayer as Player).ComputeMeanAttributes(4);
+                numericPhysicalSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(4);
                 m_AttributesSema = true;
             }
         }
@@ -106,14 +106,14 @@ namespace ManagerMaster
 
         private void trackPlayerComposure_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_playercomposure = trackPlayerComposure.Value;
+            m_CurrentPlayer.m_playercomposure = trackPlayerComposure.Value;
             // Same caption rebuild and recompute guard as the sprint speed handler.
             labelPlayerComposure.Text = labelPlayerComposure.Text.Substring(0, labelPlayerComposure.Text.IndexOf(' '));
-            labelPlayerComposure.Text += " " + (m_CurrentPlayer as Player).m_playercomposure.ToString();
+            labelPlayerComposure.Text += " " + m_CurrentPlayer.m_playercomposure.ToString();
             if (m_AttributesSema == true)
             {
                 m_AttributesSema = false;
-                numericPhysicalSkills.Value = (decimal)(m_CurrentPlayer as Player).ComputeMeanAttributes(4);
+                numericPhysicalSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(4);
                 m_AttributesSema = true;
             }
         }
@@ -137,14 +137,14 @@ namespace ManagerMaster
                 // player's own id change runs only after SearchId has confirmed that the new id is
                 // free.
                 FifaEnvironment.Players.ChangeId(m_CurrentPlayer, NewId);
-                (m_CurrentPlayer as Player).ChangeId();
-                (m_CurrentPlayer as Player).m_assetid = NewId;
-                (m_CurrentPlayer as Player).CleanFaceTexture();
-                (m_CurrentPlayer as Player).CleanHairTexture();
+                m_CurrentPlayer.ChangeId();
+                m_CurrentPlayer.m_assetid = NewId;
+                m_CurrentPlayer.CleanFaceTexture();
+                m_CurrentPlayer.CleanHairTexture();
                 // Face and hair textures were cleaned just above, so the face and the 2D photo are
                 // reloaded here under the new id.
                 LoadPlayerFace();
-                viewer2DPhoto.Picture = (m_CurrentPlayer as Player).GetPhoto();
+                viewer2DPhoto.Picture = m_CurrentPlayer.GetPhoto();
             }
             else
             {
@@ -170,14 +170,14 @@ namespace ManagerMaster
 
         private void textFirstName_TextChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_firstname = textFirstName.Text;
+            m_CurrentPlayer.m_firstname = textFirstName.Text;
             // The player is handed to pickUpControl again after every change of the name.
             pickUpControl.SwitchObject(m_CurrentPlayer);
         }
 
         private void textSurname_TextChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_surname = textSurname.Text;
+            m_CurrentPlayer.m_surname = textSurname.Text;
             // The player is handed to pickUpControl again after every change of the name.
             pickUpControl.SwitchObject(m_CurrentPlayer);
         }
@@ -189,39 +189,39 @@ namespace ManagerMaster
             Country c = (Country )comboCountry.SelectedItem;
             if (c != null)
             {
-                (m_CurrentPlayer as Player).m_nationality = c.Id;
-                (m_CurrentPlayer as Player).m_Country = FifaEnvironment.Countries.SearchCountry((m_CurrentPlayer as Player).m_nationality);
+                m_CurrentPlayer.m_nationality = c.Id;
+                m_CurrentPlayer.m_Country = FifaEnvironment.Countries.SearchCountry(m_CurrentPlayer.m_nationality);
             }
             else
             {
-                (m_CurrentPlayer as Player).m_Country = FifaEnvironment.Countries[0] as Country;
-                (m_CurrentPlayer as Player).m_nationality = (m_CurrentPlayer as Player).m_Country.Id;
+                m_CurrentPlayer.m_Country = FifaEnvironment.Countries[0] as Country;
+                m_CurrentPlayer.m_nationality = m_CurrentPlayer.m_Country.Id;
             }
         }
 
         private void dateBirthDate_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_birthdate = dateBirthDate.Value;
+            m_CurrentPlayer.m_birthdate = dateBirthDate.Value;
         }
 
         private void comboPreferredPosition_SelectedItemChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_preferredposition1 = comboPreferredPosition.SelectedIndex;
+            m_CurrentPlayer.m_preferredposition1 = comboPreferredPosition.SelectedIndex;
         }
 
         private void numericHeight_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_height = (int )numericHeight.Value;
+            m_CurrentPlayer.m_height = (int )numericHeight.Value;
         }
 
         private void numericWeight_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_weight = (int)numericWeight.Value;
+            m_CurrentPlayer.m_weight = (int)numericWeight.Value;
         }
 
         private void domainLegs_SelectedItemChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_legs = domainLegs.SelectedIndex;
+            m_CurrentPlayer.m_legs = domainLegs.SelectedIndex;
         }
 
         /// <summary>
@@ -230,18 +230,18 @@ namespace ManagerMaster
         /// </summary>
         private void domainBody_SelectedItemChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_bodytypecode = domainBody.SelectedIndex;
-            (m_CurrentPlayer as Player).m_bodysizecode_unused = (m_CurrentPlayer as Player).m_bodytypecode;
+            m_CurrentPlayer.m_bodytypecode = domainBody.SelectedIndex;
+            m_CurrentPlayer.m_bodysizecode_unused = m_CurrentPlayer.m_bodytypecode;
         }
 
         private void domainPreferredFoot_SelectedItemChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_preferredfoot = domainPreferredFoot.SelectedIndex;
+            m_CurrentPlayer.m_preferredfoot = domainPreferredFoot.SelectedIndex;
         }
 
         private void domainWeakFootAbility_SelectedItemChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_weakfootability = domainWeakFootAbility.SelectedIndex;
+            m_CurrentPlayer.m_weakfootability = domainWeakFootAbility.SelectedIndex;
         }
 
         /// <summary>
@@ -250,30 +250,30 @@ namespace ManagerMaster
         /// </summary>
         private void domainSleeves_SelectedItemChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_jerseysleevelengthcode = domainSleeves.SelectedIndex;
-            (m_CurrentPlayer as Player).m_sleevelength_unused = (m_CurrentPlayer as Player).m_jerseysleevelengthcode;
+            m_CurrentPlayer.m_jerseysleevelengthcode = domainSleeves.SelectedIndex;
+            m_CurrentPlayer.m_sleevelength_unused = m_CurrentPlayer.m_jerseysleevelengthcode;
         }
 
         private void domainSocks_SelectedItemChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_socks = domainSocks.SelectedIndex;
+            m_CurrentPlayer.m_socks = domainSocks.SelectedIndex;
         }
         
         private void textJerseyName_TextChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_jerseyname = textJerseyName.Text;
+            m_CurrentPlayer.m_jerseyname = textJerseyName.Text;
         }
 
         private void pictureColorAcc1_Click(object sender, EventArgs e)
         {
             // Accessory colours are stored 1-based, while the selector works with 0-based palette
             // indexes. A stored 3 opens at index 2, and picking index 4 stores 5.
-            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, (m_CurrentPlayer as Player).m_accessorycolor1 - 1);
+            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor1 - 1);
             DialogResult d = p.ShowDialog();
             // Cancel leaves both the stored colour and the swatch unchanged.
             if (d == DialogResult.OK)
             {
-                (m_CurrentPlayer as Player).m_accessorycolor1 = p.SelectedIndex + 1;
+                m_CurrentPlayer.m_accessorycolor1 = p.SelectedIndex + 1;
                 pictureColorAcc1.BackColor = p.SelectedColor;
             }
             // A form shown with ShowDialog is not disposed when it closes, so it is disposed here.
@@ -283,11 +283,11 @@ namespace ManagerMaster
         private void pictureColorAcc2_Click(object sender, EventArgs e)
         {
             // Same 1-based storage and 0-based selector index as accessory colour 1.
-            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, (m_CurrentPlayer as Player).m_accessorycolor2 - 1);
+            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor2 - 1);
             DialogResult d = p.ShowDialog();
             if (d == DialogResult.OK)
             {
-                (m_CurrentPlayer as Player).m_accessorycolor2 = p.SelectedIndex + 1;
+                m_CurrentPlayer.m_accessorycolor2 = p.SelectedIndex + 1;
                 pictureColorAcc2.BackColor = p.SelectedColor;
             }
             p.Dispose();
@@ -296,11 +296,11 @@ namespace ManagerMaster
         private void pictureColorAcc3_Click(object sender, EventArgs e)
         {
             // Same 1-based storage and 0-based selector index as accessory colour 1.
-            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, (m_CurrentPlayer as Player).m_accessorycolor3 - 1);
+            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor3 - 1);
             DialogResult d = p.ShowDialog();
             if (d == DialogResult.OK)
             {
-                (m_CurrentPlayer as Player).m_accessorycolor3 = p.SelectedIndex + 1;
+                m_CurrentPlayer.m_accessorycolor3 = p.SelectedIndex + 1;
                 pictureColorAcc3.BackColor = p.SelectedColor;
             }
             p.Dispose();
@@ -309,11 +309,11 @@ namespace ManagerMaster
         private void pictureColorAcc4_Click(object sender, EventArgs e)
         {
             // Same 1-based storage and 0-based selector index as accessory colour 1.
-            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, (m_CurrentPlayer as Player).m_accessorycolor4 - 1);
+            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor4 - 1);
             DialogResult d = p.ShowDialog();
             if (d == DialogResult.OK)
             {
-                (m_CurrentPlayer as Player).m_accessorycolor4 = p.SelectedIndex + 1;
+                m_CurrentPlayer.m_accessorycolor4 = p.SelectedIndex + 1;
                 pictureColorAcc4.BackColor = p.SelectedColor;
             }
             p.Dispose();
@@ -322,11 +322,11 @@ namespace ManagerMaster
         private void pictureColorAcc5_Click(object sender, EventArgs e)
         {
             // Same 1-based storage and 0-based selector index as accessory colour 1.
-            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, (m_CurrentPlayer as Player).m_accessorycolor5 - 1);
+            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor5 - 1);
             DialogResult d = p.ShowDialog();
             if (d == DialogResult.OK)
             {
-                (m_CurrentPlayer as Player).m_accessorycolor5 = p.SelectedIndex + 1;
+                m_CurrentPlayer.m_accessorycolor5 = p.SelectedIndex + 1;
                 pictureColorAcc5.BackColor = p.SelectedColor;
             }
             p.Dispose();
@@ -336,16 +336,16 @@ namespace ManagerMaster
         {
             // The colour can be edited only when the brand value is 0.
             numericShoesColor.Enabled = numericShoesBrand.Value == 0; 
-            (m_CurrentPlayer as Player).m_shoetypecode = (int)numericShoesBrand.Value;
+            m_CurrentPlayer.m_shoetypecode = (int)numericShoesBrand.Value;
             // The preview is always drawn from both the type code and the colour code.
-            viewer2DShoes.Picture = Shoes.GetShoes((m_CurrentPlayer as Player).m_shoetypecode, (m_CurrentPlayer as Player).m_shoecolorcode1);
+            viewer2DShoes.Picture = Shoes.GetShoes(m_CurrentPlayer.m_shoetypecode, m_CurrentPlayer.m_shoecolorcode1);
         }
 
         private void numericShoesColor_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_shoecolorcode1 = (int)numericShoesColor.Value;
+            m_CurrentPlayer.m_shoecolorcode1 = (int)numericShoesColor.Value;
             // The preview is redrawn with the current type code as well.
-            viewer2DShoes.Picture = Shoes.GetShoes((m_CurrentPlayer as Player).m_shoetypecode, (m_CurrentPlayer as Player).m_shoecolorcode1);
+            viewer2DShoes.Picture = Shoes.GetShoes(m_CurrentPlayer.m_shoetypecode, m_CurrentPlayer.m_shoecolorcode1);
         }
 
         private void comboSignFor_SelectedIndexChanged(object sender, EventArgs e)
@@ -353,15 +353,15 @@ namespace ManagerMaster
             // Index 0 means no team and is stored as id 0.
             if (comboSignFor.SelectedIndex == 0)
             {
-                (m_CurrentPlayer as Player).m_WouldSignTeam = null;
-                (m_CurrentPlayer as Player).m_wouldsignfor = 0;
+                m_CurrentPlayer.m_WouldSignTeam = null;
+                m_CurrentPlayer.m_wouldsignfor = 0;
             }
             else
             {
-                (m_CurrentPlayer as Player).m_WouldSignTeam = comboSignFor.SelectedItem as Team;
+                m_CurrentPlayer.m_WouldSignTeam = comboSignFor.SelectedItem as Team;
                 // If the selected item is not a Team, the stored id keeps its previous value.
-                if ((m_CurrentPlayer as Player).m_WouldSignTeam != null)
-                    (m_CurrentPlayer as Player).m_wouldsignfor = (m_CurrentPlayer as Player).m_WouldSignTeam.Id;
+                if (m_CurrentPlayer.m_WouldSignTeam != null)
+                    m_CurrentPlayer.m_wouldsignfor = m_CurrentPlayer.m_WouldSignTeam.Id;
             }
         }
 
@@ -370,201 +370,201 @@ namespace ManagerMaster
             // Index 0 means no team and is stored as id 0.
             if (comboNotSignFor.SelectedIndex == 0)
             {
-                (m_CurrentPlayer as Player).m_WouldNotSignTeam = null;
-                (m_CurrentPlayer as Player).m_wouldnotsignfor = 0;
+                m_CurrentPlayer.m_WouldNotSignTeam = null;
+                m_CurrentPlayer.m_wouldnotsignfor = 0;
             }
             else
             {
-                (m_CurrentPlayer as Player).m_WouldNotSignTeam = comboNotSignFor.SelectedItem as Team;
+                m_CurrentPlayer.m_WouldNotSignTeam = comboNotSignFor.SelectedItem as Team;
                 // If the selected item is not a Team, the stored id keeps its previous value.
-                if ((m_CurrentPlayer as Player).m_WouldNotSignTeam != null)
-                    (m_CurrentPlayer as Player).m_wouldnotsignfor = (m_CurrentPlayer as Player).m_WouldNotSignTeam.Id;
+                if (m_CurrentPlayer.m_WouldNotSignTeam != null)
+                    m_CurrentPlayer.m_wouldnotsignfor = m_CurrentPlayer.m_WouldNotSignTeam.Id;
             }
         }
 
         private void numericRetirementAge_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_retirementage = (int)numericRetirementAge.Value;
+            m_CurrentPlayer.m_retirementage = (int)numericRetirementAge.Value;
         }
 
         private void numericLearningSpeed_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_learningspeed = (int )numericLearningSpeed.Value;
+            m_CurrentPlayer.m_learningspeed = (int )numericLearningSpeed.Value;
         }
 
         private void domainInternationalReputation_SelectedItemChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_internationalreputation = domainInternationalReputation.SelectedIndex + 1;
+            m_CurrentPlayer.m_internationalreputation = domainInternationalReputation.SelectedIndex + 1;
         }
 
         private void domainDevelopmentType_SelectedItemChanged(object sender, EventArgs e)
         {
-            ( m_CurrentPlayer as Player).m_developmenttypecode = domainDevelopmentType.SelectedIndex + 1;
+            m_CurrentPlayer.m_developmenttypecode = domainDevelopmentType.SelectedIndex + 1;
         }
 
         private void domainDevelopmentStyle_SelectedItemChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_developmentstylecode = domainDevelopmentStyle.SelectedIndex + 1;
+            m_CurrentPlayer.m_developmentstylecode = domainDevelopmentStyle.SelectedIndex + 1;
         }
 
         private void domainPlayingStyle_SelectedItemChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_playingstyle = domainPlayingStyle.SelectedIndex;
+            m_CurrentPlayer.m_playingstyle = domainPlayingStyle.SelectedIndex;
         }
         
         private void numericCelebration_ValueChanged(object sender, System.EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_celebration = (int )numericCelebration.Value;
+            m_CurrentPlayer.m_celebration = (int )numericCelebration.Value;
         }
 
         private void checkFlexible_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_flexibility = checkFlexible.Checked;
+            m_CurrentPlayer.m_flexibility = checkFlexible.Checked;
         }
 
         private void checkInjuryProne_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_injuryprone = checkInjuryProne.Checked;
+            m_CurrentPlayer.m_injuryprone = checkInjuryProne.Checked;
         }
 
         private void checkAdaptability_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_adaptability = checkAdaptability.Checked;
+            m_CurrentPlayer.m_adaptability = checkAdaptability.Checked;
         }
 
         private void checkAmbitionn_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_ambition = checkAmbition.Checked;
+            m_CurrentPlayer.m_ambition = checkAmbition.Checked;
         }
 
         private void checkFansFavourite_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_fansfavourite = checkFansFavourite.Checked;
+            m_CurrentPlayer.m_fansfavourite = checkFansFavourite.Checked;
         }
 
         private void checkHighClubIdentification_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_highclubidentification = checkHighClubIdentification.Checked;
+            m_CurrentPlayer.m_highclubidentification = checkHighClubIdentification.Checked;
         }
 
         private void checkLowClubIdentification_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_lowclubidentification = checkLowClubIdentification.Checked;
+            m_CurrentPlayer.m_lowclubidentification = checkLowClubIdentification.Checked;
         }
 
         private void checkMediaDarling_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_mediadarling = checkMediaDarling.Checked;
+            m_CurrentPlayer.m_mediadarling = checkMediaDarling.Checked;
         }
 
         private void checkScandalProne_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_scandalprone = checkScandalProne.Checked;
+            m_CurrentPlayer.m_scandalprone = checkScandalProne.Checked;
         }
 
         private void checkHighTraining_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_hightrainingworkrate = checkHighTraining.Checked;
+            m_CurrentPlayer.m_hightrainingworkrate = checkHighTraining.Checked;
         }
 
         private void checkLowTraining_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_lowtrainingworkrate = checkLowTraining.Checked;
+            m_CurrentPlayer.m_lowtrainingworkrate = checkLowTraining.Checked;
         }
 
         private void checkInflexible_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_inflexible = checkInflexible.Checked;
+            m_CurrentPlayer.m_inflexible = checkInflexible.Checked;
         }
 
         private void checkLeadership_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_leadership = checkLeadership.Checked;
+            m_CurrentPlayer.m_leadership = checkLeadership.Checked;
         }
 
         private void checkLowconcentration_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_lowconcentration = checkLowconcentration.Checked;
+            m_CurrentPlayer.m_lowconcentration = checkLowconcentration.Checked;
         }
 
         private void checkStaysongoalline_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_staysongoalline = checkStaysongoalline.Checked;
+            m_CurrentPlayer.m_staysongoalline = checkStaysongoalline.Checked;
         }
 
         private void checkRushesoutofgoal_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_rushesoutofgoals = checkRushesoutofgoal.Checked;
+            m_CurrentPlayer.m_rushesoutofgoals = checkRushesoutofgoal.Checked;
         }
 
         private void checkPuncher_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_puncher = checkPuncher.Checked;
+            m_CurrentPlayer.m_puncher = checkPuncher.Checked;
         }
 
         private void checkPushesupforcorners_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_pushesforcorners = checkPushesupforcorners.Checked;
+            m_CurrentPlayer.m_pushesforcorners = checkPushesupforcorners.Checked;
         }
 
         private void checkSelfish_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_selfish = checkSelfish.Checked;
+            m_CurrentPlayer.m_selfish = checkSelfish.Checked;
         }
 
         private void checkLongshottaker_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_longshottaker = checkLongshottaker.Checked;
+            m_CurrentPlayer.m_longshottaker = checkLongshottaker.Checked;
         }
 
         private void checkDiver_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_diver = checkDiver.Checked;
+            m_CurrentPlayer.m_diver = checkDiver.Checked;
         }
 
         private void checkHoldsup_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_holdsup = checkHoldsup.Checked;
+            m_CurrentPlayer.m_holdsup = checkHoldsup.Checked;
         }
 
         private void checkLatecrosser_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_latecrosser = checkLatecrosser.Checked;
+            m_CurrentPlayer.m_latecrosser = checkLatecrosser.Checked;
         }
 
         private void checkEarlycrosser_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_earlycrosser = checkEarlycrosser.Checked;
+            m_CurrentPlayer.m_earlycrosser = checkEarlycrosser.Checked;
         }
 
         private void checkPlaymaker_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_playmaker = checkPlaymaker.Checked;
+            m_CurrentPlayer.m_playmaker = checkPlaymaker.Checked;
         }
 
         private void checkOnetimepasser_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_onetimepasser = checkOnetimepasser.Checked;
+            m_CurrentPlayer.m_onetimepasser = checkOnetimepasser.Checked;
         }
 
         private void checkLongthrows_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_longthrows = checkLongthrows.Checked;
+            m_CurrentPlayer.m_longthrows = checkLongthrows.Checked;
         }
 
         private void checkTechnicaldribbler_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_technicaldribbler = checkTechnicaldribbler.Checked;
+            m_CurrentPlayer.m_technicaldribbler = checkTechnicaldribbler.Checked;
         }
 
         private void checkComesforcrosses_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_comesforcrosses = checkComesforcrosses.Checked;
+            m_CurrentPlayer.m_comesforcrosses = checkComesforcrosses.Checked;
         }
 
         private void checkDivesintotackles_CheckedChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_divesintotackles = checkDivesintotackles.Checked;
+            m_CurrentPlayer.m_divesintotackles = checkDivesintotackles.Checked;
         }
 
         private void checkShowGenericTextures_CheckedChanged(object sender, EventArgs e)
@@ -590,7 +590,7 @@ namespace ManagerMaster
             string S = FifaEnvironment.BrowseAndCheckModel(ref m_PlayerCurrentFolder);
             if (S == null)
                 return;
-            (m_CurrentPlayer as Player).SetHeadModel(S);
+            m_CurrentPlayer.SetHeadModel(S);
             // The face is reloaded so the new head model shows at once.
             LoadPlayerFace();
         }
@@ -598,9 +598,9 @@ namespace ManagerMaster
         private void buttonExport3DModel_Click(object sender, EventArgs e)
         {
             // Export runs only for a player-specific head model with a known file name.
-            if ((m_CurrentPlayer as Player).HasSpecificHeadModel)
+            if (m_CurrentPlayer.HasSpecificHeadModel)
             {
-                string M = (m_CurrentPlayer as Player).SpecificHeadModelFileName();
+                string M = m_CurrentPlayer.SpecificHeadModelFileName();
                 if (M != null)
                 {
                     FifaEnvironment.AskAndExportFromZdata(M, ref m_PlayerCurrentFolder);
@@ -616,10 +616,10 @@ namespace ManagerMaster
                 return;
             // After the player's own model is deleted, GetHeadModel runs before the face is
             // reloaded, so the view shows whatever model the player now resolves to.
-            if ((m_CurrentPlayer as Player).HasSpecificHeadModel)
+            if (m_CurrentPlayer.HasSpecificHeadModel)
             {
-                (m_CurrentPlayer as Player).DeleteHeadModel();
-                (m_CurrentPlayer as Player).GetHeadModel();
+                m_CurrentPlayer.DeleteHeadModel();
+                m_CurrentPlayer.GetHeadModel();
                 LoadPlayerFace();
             }
         }
@@ -638,27 +638,27 @@ namespace ManagerMaster
         private void labelCountry_DoubleClick(object sender, EventArgs e)
         {
             // There is no jump when the player has no country.
-            if ((m_CurrentPlayer as Player).m_Country != null)
-                MainForm.CM08.JumpTo((m_CurrentPlayer as Player).m_Country);
+            if (m_CurrentPlayer.m_Country != null)
+                MainForm.CM08.JumpTo(m_CurrentPlayer.m_Country);
         }
 
         private void labelShoes_DoubleClick(object sender, EventArgs e)
         {
             // There is no jump when the player has no boots.
-            if ((m_CurrentPlayer as Player).m_Shoes != null)
-                MainForm.CM08.JumpTo((m_CurrentPlayer as Player).m_Shoes);
+            if (m_CurrentPlayer.m_Shoes != null)
+                MainForm.CM08.JumpTo(m_CurrentPlayer.m_Shoes);
         }
 
         private void trackPlayerPositioning_ValueChanged(object sender, EventArgs e)
         {
-            (m_CurrentPlayer as Player).m_positioning = trackPlayerPositioning.Value;
+            m_CurrentPlayer.m_positioning = trackPlayerPositioning.Value;
             // Same caption rebuild and recompute guard as the sprint speed handler.
             labelPlayerPositioning.Text = labelPlayerPositioning.Text.Substring(0, labelPlayerPositioning.Text.IndexOf(' '));
-            labelPlayerPositioning.Text += " " + (m_CurrentPlayer as Player).m_positioning.ToString();
+            labelPlayerPositioning.Text += " " + m_CurrentPlayer.m_positioning.ToString();
             if (m_AttributesSema == true)
             {
                 m_AttributesSema = false;
-                numericPhysicalSkills.Value = (decimal)(m_CurrentPlayer as Player).ComputeMeanAttributes(4);
+                numericPhysicalSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(4);
                 m_AttributesSema = true;
             }
         }
@@ -686,12 +686,11 @@ namespace ManagerMaster
             // 84 area stays transparent.
             Bitmap d = new Bitmap(128, 128, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             FifaUtil.RemapRectangle(b, r1, d, r2);
-            (m_CurrentPlayer as Player).SetPhoto(d);
+            m_CurrentPlayer.SetPhoto(d);
         }
 
         private void numericAppearancesLeague_ValueChanged(object sender, EventArgs e)
         {
-            // The season statistics are written straight to the field, with no cast to Player.
             m_CurrentPlayer.m_appearances = (int)numericAppearancesLeague.Value;
         }
 

@@ -28,7 +28,7 @@ namespace ManagerMaster
             string filename3d = FifaEnvironment.TempFolder + @"\" + "Player.x";
             // The head is written to a fixed file in the temp folder, which each call overwrites,
             // and the viewer loads it from there.
-            bool ok = ((Player)m_CurrentPlayer).CreateHead3D(filename3d);
+            bool ok = m_CurrentPlayer.CreateHead3D(filename3d);
 
 
             if (ok)
@@ -51,8 +51,8 @@ namespace ManagerMaster
             // The final button state follows HasSpecificHeadModel and overrides the values set
             // above. Export and remove therefore depend on the player having its own head model,
             // not on whether the preview was built.
-            buttonExport3DModel.Enabled = ((Player)m_CurrentPlayer).HasSpecificHeadModel;
-            buttonRemove3DModel.Enabled = ((Player)m_CurrentPlayer).HasSpecificHeadModel;
+            buttonExport3DModel.Enabled = m_CurrentPlayer.HasSpecificHeadModel;
+            buttonRemove3DModel.Enabled = m_CurrentPlayer.HasSpecificHeadModel;
 
         }
 
@@ -68,41 +68,40 @@ namespace ManagerMaster
 
         /// <summary>
         /// Copies traits, attribute sliders, group averages and the other character values from
-        /// m_CurrentPlayer into the controls. m_CurrentPlayer must be a Player for the casts to
-        /// succeed.
+        /// m_CurrentPlayer into the controls.
         /// </summary>
         private void LoadPlayerSkills()
 		{
-			checkFlexible.Checked = ((Player)m_CurrentPlayer).m_flexibility;
-			checkHighClubIdentification.Checked = ((Player)m_CurrentPlayer).m_highclubidentification;
-			checkHighTraining.Checked = ((Player)m_CurrentPlayer).m_hightrainingworkrate;
-			checkLeadership.Checked = ((Player)m_CurrentPlayer).m_leadership;
-			checkMediaDarling.Checked = ((Player)m_CurrentPlayer).m_mediadarling;
-            checkAdaptability.Checked = ((Player)m_CurrentPlayer).m_adaptability;
-            checkFansFavourite.Checked = ((Player)m_CurrentPlayer).m_fansfavourite;
-            checkAmbition.Checked = ((Player)m_CurrentPlayer).m_ambition;
-			checkInflexible.Checked = ((Player)m_CurrentPlayer).m_inflexible;
-			checkLowClubIdentification.Checked = ((Player)m_CurrentPlayer).m_lowclubidentification;
-			checkLowTraining.Checked = ((Player)m_CurrentPlayer).m_lowtrainingworkrate;
-			checkLowconcentration.Checked = ((Player)m_CurrentPlayer).m_lowconcentration;
-			checkScandalProne.Checked = ((Player)m_CurrentPlayer).m_scandalprone;
-            checkInjuryProne.Checked = ((Player)m_CurrentPlayer).m_injuryprone;
-            checkRushesoutofgoal.Checked = ((Player)m_CurrentPlayer).m_rushesoutofgoals;
-			checkStaysongoalline.Checked = ((Player)m_CurrentPlayer).m_staysongoalline;
-            checkPuncher.Checked = ((Player)m_CurrentPlayer).m_puncher;
-			checkPushesupforcorners.Checked = ((Player)m_CurrentPlayer).m_pushesforcorners;
-            checkSelfish.Checked = ((Player)m_CurrentPlayer).m_selfish;
-            checkLongshottaker.Checked = ((Player)m_CurrentPlayer).m_longshottaker;
-            checkDiver.Checked = ((Player)m_CurrentPlayer).m_diver;
-            checkHoldsup.Checked = ((Player)m_CurrentPlayer).m_holdsup;
-			checkEarlycrosser.Checked = ((Player)m_CurrentPlayer).m_earlycrosser;
-            checkLatecrosser.Checked = ((Player)m_CurrentPlayer).m_latecrosser;
-			checkPlaymaker.Checked = ((Player)m_CurrentPlayer).m_playmaker;
-            checkOnetimepasser.Checked = ((Player)m_CurrentPlayer).m_onetimepasser;
-            checkLongthrows.Checked = ((Player)m_CurrentPlayer).m_longthrows;
-            checkTechnicaldribbler.Checked = ((Player)m_CurrentPlayer).m_technicaldribbler;
-            checkComesforcrosses.Checked = ((Player)m_CurrentPlayer).m_comesforcrosses;
-            checkDivesintotackles.Checked = ((Player)m_CurrentPlayer).m_divesintotackles;
+			checkFlexible.Checked = m_CurrentPlayer.m_flexibility;
+			checkHighClubIdentification.Checked = m_CurrentPlayer.m_highclubidentification;
+			checkHighTraining.Checked = m_CurrentPlayer.m_hightrainingworkrate;
+			checkLeadership.Checked = m_CurrentPlayer.m_leadership;
+			checkMediaDarling.Checked = m_CurrentPlayer.m_mediadarling;
+            checkAdaptability.Checked = m_CurrentPlayer.m_adaptability;
+            checkFansFavourite.Checked = m_CurrentPlayer.m_fansfavourite;
+            checkAmbition.Checked = m_CurrentPlayer.m_ambition;
+			checkInflexible.Checked = m_CurrentPlayer.m_inflexible;
+			checkLowClubIdentification.Checked = m_CurrentPlayer.m_lowclubidentification;
+			checkLowTraining.Checked = m_CurrentPlayer.m_lowtrainingworkrate;
+			checkLowconcentration.Checked = m_CurrentPlayer.m_lowconcentration;
+			checkScandalProne.Checked = m_CurrentPlayer.m_scandalprone;
+            checkInjuryProne.Checked = m_CurrentPlayer.m_injuryprone;
+            checkRushesoutofgoal.Checked = m_CurrentPlayer.m_rushesoutofgoals;
+			checkStaysongoalline.Checked = m_CurrentPlayer.m_staysongoalline;
+            checkPuncher.Checked = m_CurrentPlayer.m_puncher;
+			checkPushesupforcorners.Checked = m_CurrentPlayer.m_pushesforcorners;
+            checkSelfish.Checked = m_CurrentPlayer.m_selfish;
+            checkLongshottaker.Checked = m_CurrentPlayer.m_longshottaker;
+            checkDiver.Checked = m_CurrentPlayer.m_diver;
+            checkHoldsup.Checked = m_CurrentPlayer.m_holdsup;
+			checkEarlycrosser.Checked = m_CurrentPlayer.m_earlycrosser;
+            checkLatecrosser.Checked = m_CurrentPlayer.m_latecrosser;
+			checkPlaymaker.Checked = m_CurrentPlayer.m_playmaker;
+            checkOnetimepasser.Checked = m_CurrentPlayer.m_onetimepasser;
+            checkLongthrows.Checked = m_CurrentPlayer.m_longthrows;
+            checkTechnicaldribbler.Checked = m_CurrentPlayer.m_technicaldribbler;
+            checkComesforcrosses.Checked = m_CurrentPlayer.m_comesforcrosses;
+            checkDivesintotackles.Checked = m_CurrentPlayer.m_divesintotackles;
 
 			#region Player attributes
             // Closing this gate makes every slider handler below still store its value in the
@@ -111,42 +110,42 @@ namespace ManagerMaster
             // changes the stored attributes.
             m_AttributesSema = false;
 
-            trackAcceleration.Value = ((Player)m_CurrentPlayer).m_acceleration;
-            trackAggression.Value = ((Player)m_CurrentPlayer).m_aggression;
-            trackBallControl.Value = ((Player)m_CurrentPlayer).m_ballcontrol;
-            trackCrossing.Value = ((Player)m_CurrentPlayer).m_crossing;
-            trackDiving.Value = ((Player)m_CurrentPlayer).m_gkdiving;
-            trackDribbling.Value = ((Player)m_CurrentPlayer).m_dribbling;
-            trackFinishing.Value = ((Player)m_CurrentPlayer).m_finishing;
-            trackFreeKick.Value = ((Player)m_CurrentPlayer).m_freekicks;
-            trackHandling.Value = ((Player)m_CurrentPlayer).m_handling;
-            trackHeading.Value = ((Player)m_CurrentPlayer).m_heading;
-            trackLongPassing.Value = ((Player)m_CurrentPlayer).m_longpassing;
-            trackLongShot.Value = ((Player)m_CurrentPlayer).m_longshotaccuracy;
-            trackMarking.Value = ((Player)m_CurrentPlayer).m_marking;
-            trackPlayerComposure.Value = ((Player)m_CurrentPlayer).m_playercomposure;
-            trackPlayerPositioning.Value = ((Player)m_CurrentPlayer).m_positioning;
-            trackPositioning.Value = ((Player)m_CurrentPlayer).m_gkpositioning;
-            trackPotential.Value = ((Player)m_CurrentPlayer).m_potential;
-            trackReactions.Value = ((Player)m_CurrentPlayer).m_reactions;
-            trackTactical.Value = ((Player)m_CurrentPlayer).m_tacticalawareness;
-            trackStrength.Value = ((Player)m_CurrentPlayer).m_strength;
-            trackReflexes.Value = ((Player)m_CurrentPlayer).m_reflexes;
-            trackShortPassing.Value = ((Player)m_CurrentPlayer).m_shortpassing;
-            trackShotPower.Value = ((Player)m_CurrentPlayer).m_shotpower;
-            trackSprintSpeed.Value = ((Player)m_CurrentPlayer).m_sprintspeed;
-            trackStamina.Value = ((Player)m_CurrentPlayer).m_stamina;
-            trackTackling.Value = ((Player)m_CurrentPlayer).m_tackling;
+            trackAcceleration.Value = m_CurrentPlayer.m_acceleration;
+            trackAggression.Value = m_CurrentPlayer.m_aggression;
+            trackBallControl.Value = m_CurrentPlayer.m_ballcontrol;
+            trackCrossing.Value = m_CurrentPlayer.m_crossing;
+            trackDiving.Value = m_CurrentPlayer.m_gkdiving;
+            trackDribbling.Value = m_CurrentPlayer.m_dribbling;
+            trackFinishing.Value = m_CurrentPlayer.m_finishing;
+            trackFreeKick.Value = m_CurrentPlayer.m_freekicks;
+            trackHandling.Value = m_CurrentPlayer.m_handling;
+            trackHeading.Value = m_CurrentPlayer.m_heading;
+            trackLongPassing.Value = m_CurrentPlayer.m_longpassing;
+            trackLongShot.Value = m_CurrentPlayer.m_longshotaccuracy;
+            trackMarking.Value = m_CurrentPlayer.m_marking;
+            trackPlayerComposure.Value = m_CurrentPlayer.m_playercomposure;
+            trackPlayerPositioning.Value = m_CurrentPlayer.m_positioning;
+            trackPositioning.Value = m_CurrentPlayer.m_gkpositioning;
+            trackPotential.Value = m_CurrentPlayer.m_potential;
+            trackReactions.Value = m_CurrentPlayer.m_reactions;
+            trackTactical.Value = m_CurrentPlayer.m_tacticalawareness;
+            trackStrength.Value = m_CurrentPlayer.m_strength;
+            trackReflexes.Value = m_CurrentPlayer.m_reflexes;
+            trackShortPassing.Value = m_CurrentPlayer.m_shortpassing;
+            trackShotPower.Value = m_CurrentPlayer.m_shotpower;
+            trackSprintSpeed.Value = m_CurrentPlayer.m_sprintspeed;
+            trackStamina.Value = m_CurrentPlayer.m_stamina;
+            trackTackling.Value = m_CurrentPlayer.m_tackling;
 
-			trackOverallrating.Value = ((Player)m_CurrentPlayer).m_overallrating;
+			trackOverallrating.Value = m_CurrentPlayer.m_overallrating;
 
             // Averages are computed only after all sliders are loaded, because each slider handler
             // has written its value back into the player by this point.
-            numericGoalkeeperSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(0);
-            numericDefensiveSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(1);
-            numericMidfielderSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(2);
-            numericAttackingSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(3);
-            numericPhysicalSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(4);
+            numericGoalkeeperSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(0);
+            numericDefensiveSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(1);
+            numericMidfielderSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(2);
+            numericAttackingSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(3);
+            numericPhysicalSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(4);
 
             // Reopen the gate only once sliders and averages both hold the loaded values, so later
             // user edits start from a consistent state.
@@ -158,22 +157,22 @@ namespace ManagerMaster
             // averages nor moves the overall rating slider, so the player's m_overallrating keeps
             // the value loaded above.
             m_OverallSema = false;
-            numericRandomize.Value = ((Player)m_CurrentPlayer).GetAverageRoleAttribute();
-            numericRetirementAge.Value = ((Player)m_CurrentPlayer).m_retirementage;
-            numericCelebration.Value = ((Player)m_CurrentPlayer).m_celebration;
-            numericLearningSpeed.Value = ((Player)m_CurrentPlayer).m_learningspeed;
+            numericRandomize.Value = m_CurrentPlayer.GetAverageRoleAttribute();
+            numericRetirementAge.Value = m_CurrentPlayer.m_retirementage;
+            numericCelebration.Value = m_CurrentPlayer.m_celebration;
+            numericLearningSpeed.Value = m_CurrentPlayer.m_learningspeed;
 
             // Playing style is capped at 12 before it is used as a list index, and the capped
             // value is written back to the player.
-            if (((Player)m_CurrentPlayer).m_playingstyle > 12)
-                ((Player)m_CurrentPlayer).m_playingstyle = 12;
+            if (m_CurrentPlayer.m_playingstyle > 12)
+                m_CurrentPlayer.m_playingstyle = 12;
 
-            domainPlayingStyle.SelectedIndex = ((Player)m_CurrentPlayer).m_playingstyle;
+            domainPlayingStyle.SelectedIndex = m_CurrentPlayer.m_playingstyle;
             // These codes are 1-based and the lists are 0-based, e.g. reputation 3 selects index
             // 2.
-            domainInternationalReputation.SelectedIndex = ((Player)m_CurrentPlayer).m_internationalreputation-1;
-            domainDevelopmentType.SelectedIndex = ((Player)m_CurrentPlayer).m_developmenttypecode-1;
-            domainDevelopmentStyle.SelectedIndex = ((Player)m_CurrentPlayer).m_developmentstylecode-1;
+            domainInternationalReputation.SelectedIndex = m_CurrentPlayer.m_internationalreputation-1;
+            domainDevelopmentType.SelectedIndex = m_CurrentPlayer.m_developmenttypecode-1;
+            domainDevelopmentStyle.SelectedIndex = m_CurrentPlayer.m_developmentstylecode-1;
             m_OverallSema = true;
 
             #endregion
@@ -194,7 +193,7 @@ namespace ManagerMaster
 				return;
 
 
-            ((Player)m_CurrentPlayer).RandomizeAttributes(level);
+            m_CurrentPlayer.RandomizeAttributes(level);
 
 			// Reload so the sliders, averages and labels show the randomized values. The reload
 			// closes the gates itself, so no group handler shifts the new values.
@@ -253,7 +252,7 @@ namespace ManagerMaster
                 trackOverallrating.Value = newvalue;
                 // The diff is measured against what the player reports now, before any group
                 // average below is changed.
-                int oldvalue = ((Player)m_CurrentPlayer).GetAverageRoleAttribute();
+                int oldvalue = m_CurrentPlayer.GetAverageRoleAttribute();
 
                 int diff = (newvalue - oldvalue);
 
@@ -317,7 +316,7 @@ namespace ManagerMaster
                 // Read the old mean before touching any slider. Each slider handler writes its
                 // field into the player at once, so reading the mean later would already include
                 // part of the change.
-                int oldvalue = ((Player)m_CurrentPlayer).ComputeMeanAttributes(0);
+                int oldvalue = m_CurrentPlayer.ComputeMeanAttributes(0);
 
 			    int diff = (newvalue - oldvalue);
 
@@ -351,7 +350,7 @@ namespace ManagerMaster
                 m_AttributesSema = false;
 
                 int newvalue = (int)numericDefensiveSkills.Value;
-                int oldvalue = ((Player)m_CurrentPlayer).ComputeMeanAttributes(1);
+                int oldvalue = m_CurrentPlayer.ComputeMeanAttributes(1);
 
                 int diff = (newvalue - oldvalue);
 
@@ -382,7 +381,7 @@ namespace ManagerMaster
                 m_AttributesSema = false;
 
                 int newvalue = (int)numericMidfielderSkills.Value;
-                int oldvalue = ((Player)m_CurrentPlayer).ComputeMeanAttributes(2);
+                int oldvalue = m_CurrentPlayer.ComputeMeanAttributes(2);
 
                 int diff = (newvalue - oldvalue);
 
@@ -413,7 +412,7 @@ namespace ManagerMaster
                 m_AttributesSema = false;
 
                 int newvalue = (int)numericAttackingSkills.Value;
-                int oldvalue = ((Player)m_CurrentPlayer).ComputeMeanAttributes(3);
+                int oldvalue = m_CurrentPlayer.ComputeMeanAttributes(3);
 
                 int diff = (newvalue - oldvalue);
 
@@ -448,7 +447,7 @@ namespace ManagerMaster
                 m_AttributesSema = false;
 
                 int newvalue = (int)numericPhysicalSkills.Value;
-                int oldvalue = ((Player)m_CurrentPlayer).ComputeMeanAttributes(4);
+                int oldvalue = m_CurrentPlayer.ComputeMeanAttributes(4);
 
                 int diff = (newvalue - oldvalue);
 
@@ -498,19 +497,19 @@ namespace ManagerMaster
 		#region Player Attributes Changes Events
 		private void trackOverallrating_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_overallrating = trackOverallrating.Value;
+			m_CurrentPlayer.m_overallrating = trackOverallrating.Value;
 			// Keeps only the text before the first space and appends the new value, so each
 			// caption must be one word followed by a space. A caption with no space makes IndexOf
 			// return -1, and Substring then throws.
 			labelOverallrating.Text = labelOverallrating.Text.Substring(0, labelOverallrating.Text.IndexOf(' '));
-			labelOverallrating.Text += " " + ((Player)m_CurrentPlayer).m_overallrating.ToString();
+			labelOverallrating.Text += " " + m_CurrentPlayer.m_overallrating.ToString();
 		}
 
 		private void trackReflexes_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_reflexes = trackReflexes.Value;
+			m_CurrentPlayer.m_reflexes = trackReflexes.Value;
 			labelReflexes.Text = labelReflexes.Text.Substring(0, labelReflexes.Text.IndexOf(' '));
-			labelReflexes.Text += " " + ((Player)m_CurrentPlayer).m_reflexes.ToString();
+			labelReflexes.Text += " " + m_CurrentPlayer.m_reflexes.ToString();
 
             // The field is written before this check, so the recomputed mean already includes the
             // new value. The gate stays closed while the group control is set, so its handler does
@@ -519,7 +518,7 @@ namespace ManagerMaster
             {
                 m_AttributesSema = false;
 
-                numericGoalkeeperSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(0);
+                numericGoalkeeperSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(0);
 
                 m_AttributesSema = true;
             }
@@ -527,15 +526,15 @@ namespace ManagerMaster
 
 		private void trackHandling_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_handling = trackHandling.Value;
+			m_CurrentPlayer.m_handling = trackHandling.Value;
 			labelHandling.Text = labelHandling.Text.Substring(0, labelHandling.Text.IndexOf(' '));
-			labelHandling.Text += " " + ((Player)m_CurrentPlayer).m_handling.ToString();
+			labelHandling.Text += " " + m_CurrentPlayer.m_handling.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericGoalkeeperSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(0);
+                numericGoalkeeperSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(0);
 
                 m_AttributesSema = true;
             }
@@ -543,15 +542,15 @@ namespace ManagerMaster
 
 		private void trackDiving_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_gkdiving = trackDiving.Value;
+			m_CurrentPlayer.m_gkdiving = trackDiving.Value;
 			labelDiving.Text = labelDiving.Text.Substring(0, labelDiving.Text.IndexOf(' '));
-			labelDiving.Text += " " + ((Player)m_CurrentPlayer).m_gkdiving.ToString();
+			labelDiving.Text += " " + m_CurrentPlayer.m_gkdiving.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericGoalkeeperSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(0);
+                numericGoalkeeperSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(0);
 
                 m_AttributesSema = true;
             }
@@ -559,15 +558,15 @@ namespace ManagerMaster
 
 		private void trackPositioning_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_gkpositioning = trackPositioning.Value;
+			m_CurrentPlayer.m_gkpositioning = trackPositioning.Value;
 			labelPositioning.Text = labelPositioning.Text.Substring(0, labelPositioning.Text.IndexOf(' '));
-			labelPositioning.Text += " " + ((Player)m_CurrentPlayer).m_gkpositioning.ToString();
+			labelPositioning.Text += " " + m_CurrentPlayer.m_gkpositioning.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericGoalkeeperSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(0);
+                numericGoalkeeperSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(0);
 
                 m_AttributesSema = true;
             }
@@ -575,15 +574,15 @@ namespace ManagerMaster
 
 		private void trackHeading_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_heading = trackHeading.Value;
+			m_CurrentPlayer.m_heading = trackHeading.Value;
 			labelHeading.Text = labelHeading.Text.Substring(0, labelHeading.Text.IndexOf(' '));
-			labelHeading.Text += " " + ((Player)m_CurrentPlayer).m_heading.ToString();
+			labelHeading.Text += " " + m_CurrentPlayer.m_heading.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericDefensiveSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(1);
+                numericDefensiveSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(1);
 
                 m_AttributesSema = true;
             }
@@ -591,15 +590,15 @@ namespace ManagerMaster
 
 		private void trackMarking_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_marking = trackMarking.Value;
+			m_CurrentPlayer.m_marking = trackMarking.Value;
 			labelMarking.Text = labelMarking.Text.Substring(0, labelMarking.Text.IndexOf(' '));
-			labelMarking.Text += " " + ((Player)m_CurrentPlayer).m_marking.ToString();
+			labelMarking.Text += " " + m_CurrentPlayer.m_marking.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericDefensiveSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(1);
+                numericDefensiveSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(1);
 
                 m_AttributesSema = true;
             }
@@ -607,15 +606,15 @@ namespace ManagerMaster
 
 		private void trackTackling_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_tackling = trackTackling.Value;
+			m_CurrentPlayer.m_tackling = trackTackling.Value;
 			labelTackling.Text = labelTackling.Text.Substring(0, labelTackling.Text.IndexOf(' '));
-			labelTackling.Text += " " + ((Player)m_CurrentPlayer).m_tackling.ToString();
+			labelTackling.Text += " " + m_CurrentPlayer.m_tackling.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericDefensiveSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(1);
+                numericDefensiveSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(1);
 
                 m_AttributesSema = true;
             }
@@ -623,15 +622,15 @@ namespace ManagerMaster
 
 		private void trackAggression_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_aggression = trackAggression.Value;
+			m_CurrentPlayer.m_aggression = trackAggression.Value;
 			labelAggression.Text = labelAggression.Text.Substring(0, labelAggression.Text.IndexOf(' '));
-			labelAggression.Text += " " + ((Player)m_CurrentPlayer).m_aggression.ToString();
+			labelAggression.Text += " " + m_CurrentPlayer.m_aggression.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericDefensiveSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(1);
+                numericDefensiveSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(1);
 
                 m_AttributesSema = true;
             }
@@ -639,15 +638,15 @@ namespace ManagerMaster
 
 		private void trackShortPassing_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_shortpassing = trackShortPassing.Value;
+			m_CurrentPlayer.m_shortpassing = trackShortPassing.Value;
 			labelShortPassing.Text = labelShortPassing.Text.Substring(0, labelShortPassing.Text.IndexOf(' '));
-			labelShortPassing.Text += " " + ((Player)m_CurrentPlayer).m_shortpassing.ToString();
+			labelShortPassing.Text += " " + m_CurrentPlayer.m_shortpassing.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericMidfielderSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(2);
+                numericMidfielderSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(2);
 
                 m_AttributesSema = true;
             }
@@ -655,15 +654,15 @@ namespace ManagerMaster
 
 		private void trackLongPassing_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_longpassing = trackLongPassing.Value;
+			m_CurrentPlayer.m_longpassing = trackLongPassing.Value;
 			labelLongPassing.Text = labelLongPassing.Text.Substring(0, labelLongPassing.Text.IndexOf(' '));
-			labelLongPassing.Text += " " + ((Player)m_CurrentPlayer).m_longpassing.ToString();
+			labelLongPassing.Text += " " + m_CurrentPlayer.m_longpassing.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericMidfielderSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(2);
+                numericMidfielderSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(2);
 
                 m_AttributesSema = true;
             }
@@ -671,15 +670,15 @@ namespace ManagerMaster
 
 		private void trackCrossing_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_crossing = trackCrossing.Value;
+			m_CurrentPlayer.m_crossing = trackCrossing.Value;
 			labelCrossing.Text = labelCrossing.Text.Substring(0, labelCrossing.Text.IndexOf(' '));
-			labelCrossing.Text += " " + ((Player)m_CurrentPlayer).m_crossing.ToString();
+			labelCrossing.Text += " " + m_CurrentPlayer.m_crossing.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericMidfielderSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(2);
+                numericMidfielderSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(2);
 
                 m_AttributesSema = true;
             }
@@ -687,15 +686,15 @@ namespace ManagerMaster
 
 		private void trackBallControl_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_ballcontrol = trackBallControl.Value;
+			m_CurrentPlayer.m_ballcontrol = trackBallControl.Value;
 			labelBallControl.Text = labelBallControl.Text.Substring(0, labelBallControl.Text.IndexOf(' '));
-			labelBallControl.Text += " " + ((Player)m_CurrentPlayer).m_ballcontrol.ToString();
+			labelBallControl.Text += " " + m_CurrentPlayer.m_ballcontrol.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericMidfielderSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(2);
+                numericMidfielderSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(2);
 
                 m_AttributesSema = true;
             }
@@ -703,15 +702,15 @@ namespace ManagerMaster
 
 		private void trackFinishing_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_finishing = trackFinishing.Value;
+			m_CurrentPlayer.m_finishing = trackFinishing.Value;
 			labelFinishing.Text = labelFinishing.Text.Substring(0, labelFinishing.Text.IndexOf(' '));
-			labelFinishing.Text += " " + ((Player)m_CurrentPlayer).m_finishing.ToString();
+			labelFinishing.Text += " " + m_CurrentPlayer.m_finishing.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericAttackingSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(3);
+                numericAttackingSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(3);
 
                 m_AttributesSema = true;
             }
@@ -719,15 +718,15 @@ namespace ManagerMaster
 
 		private void trackShotPower_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_shotpower = trackShotPower.Value;
+			m_CurrentPlayer.m_shotpower = trackShotPower.Value;
 			labelShotPower.Text = labelShotPower.Text.Substring(0, labelShotPower.Text.IndexOf(' '));
-			labelShotPower.Text += " " + ((Player)m_CurrentPlayer).m_shotpower.ToString();
+			labelShotPower.Text += " " + m_CurrentPlayer.m_shotpower.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericAttackingSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(3);
+                numericAttackingSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(3);
 
                 m_AttributesSema = true;
             }
@@ -735,15 +734,15 @@ namespace ManagerMaster
 
 		private void trackLongShot_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_longshotaccuracy = trackLongShot.Value;
+			m_CurrentPlayer.m_longshotaccuracy = trackLongShot.Value;
 			labelLongShot.Text = labelLongShot.Text.Substring(0, labelLongShot.Text.IndexOf(' '));
-			labelLongShot.Text += " " + ((Player)m_CurrentPlayer).m_longshotaccuracy.ToString();
+			labelLongShot.Text += " " + m_CurrentPlayer.m_longshotaccuracy.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericAttackingSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(3);
+                numericAttackingSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(3);
 
                 m_AttributesSema = true;
             }
@@ -751,15 +750,15 @@ namespace ManagerMaster
 
 		private void trackFreeKick_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_freekicks = trackFreeKick.Value;
+			m_CurrentPlayer.m_freekicks = trackFreeKick.Value;
 			labelFreeKick.Text = labelFreeKick.Text.Substring(0, labelFreeKick.Text.IndexOf(' '));
-			labelFreeKick.Text += " " + ((Player)m_CurrentPlayer).m_freekicks.ToString();
+			labelFreeKick.Text += " " + m_CurrentPlayer.m_freekicks.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericAttackingSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(3);
+                numericAttackingSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(3);
 
                 m_AttributesSema = true;
             }
@@ -767,15 +766,15 @@ namespace ManagerMaster
 
 		private void trackDribbling_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_dribbling = trackDribbling.Value;
+			m_CurrentPlayer.m_dribbling = trackDribbling.Value;
 			labelDribbling.Text = labelDribbling.Text.Substring(0, labelDribbling.Text.IndexOf(' '));
-			labelDribbling.Text += " " + ((Player)m_CurrentPlayer).m_dribbling.ToString();
+			labelDribbling.Text += " " + m_CurrentPlayer.m_dribbling.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericAttackingSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(3);
+                numericAttackingSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(3);
 
                 m_AttributesSema = true;
             }
@@ -783,15 +782,15 @@ namespace ManagerMaster
 
 		private void trackAcceleration_ValueChanged(object sender, EventArgs e)
 		{
-			((Player)m_CurrentPlayer).m_acceleration = trackAcceleration.Value;
+			m_CurrentPlayer.m_acceleration = trackAcceleration.Value;
 			labelAcceleration.Text = labelAcceleration.Text.Substring(0, labelAcceleration.Text.IndexOf(' '));
-			labelAcceleration.Text += " " + ((Player)m_CurrentPlayer).m_acceleration.ToString();
+			labelAcceleration.Text += " " + m_CurrentPlayer.m_acceleration.ToString();
 
             if (m_AttributesSema)
             {
                 m_AttributesSema = false;
 
-                numericPhysicalSkills.Value = ((Player)m_CurrentPlayer).ComputeMeanAttributes(4);
+                numericPhysicalSkills.Value = m_CurrentPlayer.ComputeMeanAttributes(4);
 
                 m_AttributesSema = true;
             }

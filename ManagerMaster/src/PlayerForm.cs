@@ -275,9 +275,9 @@ namespace ManagerMaster
             list[3] = FifaEnvironment.FreeAgents;
             pickUpControl.FilterValues = list;
 			// shoes brand
-			numericShoesBrand.Maximum = FifaEnvironment.FifaDb.Table[(int)TI.players].TableDescriptor.MaxValues[34];
+			numericShoesBrand.Maximum = FifaEnvironment.FifaDb.Table[TI.players].TableDescriptor.MaxValues[34];
 			// manager id
-			numericPlayerId.Maximum=FifaEnvironment.FifaDb.Table[(int)TI.teamwrite].TableDescriptor.MaxValues[9];
+			numericPlayerId.Maximum=FifaEnvironment.FifaDb.Table[TI.teamwrite].TableDescriptor.MaxValues[9];
 			// butta dentro le stringhe per le feature che ne hanno
 			if (comboPreferredPosition.Items.Count==0)
 			{
@@ -315,7 +315,7 @@ namespace ManagerMaster
 			// vanno fatte di nuovo, perche' in un game gia' caricato possono cambiare le teams
 			RefreshComboBoxes();
 			// tutto il resto:
-            pickUpControl.ObjectList = (IdArrayList)FifaEnvironment.Players;
+            pickUpControl.ObjectList = FifaEnvironment.Players;
 		}
 
 		// refresha teams e countries nel combo
@@ -390,7 +390,7 @@ namespace ManagerMaster
 			InitListViewPlayingTeams(m_CurrentPlayer.m_PlayingForTeams);
 			// altri dati
 			// ritratto
-			viewer2DPhoto.Picture =(Image) m_CurrentPlayer.GetPhoto();
+			viewer2DPhoto.Picture = m_CurrentPlayer.GetPhoto();
 			// id
 			numericPlayerId.Value = m_CurrentPlayer.Id;
 			// nome
@@ -564,7 +564,7 @@ namespace ManagerMaster
 			GetAndShowTextures();
 		    ShowHead3D();
 			// Altri dati sulla gui
-			viewer2DPlayerGui.Picture =(Image) m_CurrentPlayer.GetPhoto();
+			viewer2DPlayerGui.Picture = m_CurrentPlayer.GetPhoto();
 		}
 
 
@@ -662,7 +662,7 @@ namespace ManagerMaster
 			if (checkShowTexures.Checked)
 			{
 				// face texture
-				viewer2DFaceTexture.Picture=(Image) m_CurrentPlayer.GetFaceTexture();
+				viewer2DFaceTexture.Picture=m_CurrentPlayer.GetFaceTexture();
 				viewer2DFaceTexture.Enabled=true;
 				// Import and remove apply only to players with a specific head model; generic
 				// heads show their textures read-only, while export stays available.
@@ -670,13 +670,13 @@ namespace ManagerMaster
 				viewer2DFaceTexture.buttonImportImage.Enabled = m_CurrentPlayer.HasSpecificHeadModel;
 				viewer2DFaceTexture.buttonRemove.Enabled = m_CurrentPlayer.HasSpecificHeadModel;
 				// hair colour texture
-				viewer2DHairColorTexture.Picture=(Image) m_CurrentPlayer.GetHairColorTexture();
+				viewer2DHairColorTexture.Picture=m_CurrentPlayer.GetHairColorTexture();
 				viewer2DHairColorTexture.Enabled=true;
 				viewer2DHairColorTexture.buttonImportTga.Enabled = m_CurrentPlayer.HasSpecificHeadModel;
 				viewer2DHairColorTexture.buttonImportImage.Enabled = m_CurrentPlayer.HasSpecificHeadModel;
 				viewer2DHairColorTexture.buttonRemove.Enabled = m_CurrentPlayer.HasSpecificHeadModel;
 				// hair alfa texture
-				viewer2DHairAlfaTexture.Picture=(Image) m_CurrentPlayer.GetHairAlfaTexture();
+				viewer2DHairAlfaTexture.Picture=m_CurrentPlayer.GetHairAlfaTexture();
 				viewer2DHairAlfaTexture.Enabled=true;
 				viewer2DHairAlfaTexture.buttonImportTga.Enabled = m_CurrentPlayer.HasSpecificHeadModel;
 				viewer2DHairAlfaTexture.buttonImportImage.Enabled = m_CurrentPlayer.HasSpecificHeadModel;
