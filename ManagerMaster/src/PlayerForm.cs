@@ -140,8 +140,7 @@ namespace ManagerMaster
 
 		private Player CreatePlayer(object sender, object obj)
 		{
-			Player p=(Player)FifaEnvironment.Players.CreateNewId();
-			return p;
+			return (Player)FifaEnvironment.Players.CreateNewId();
 		}
 
 		private Player DeletePlayer(object sender, object obj)
@@ -161,8 +160,7 @@ namespace ManagerMaster
 		private Player ClonePlayer(object sender, object obj)
 		{
 			Player player=(Player)obj;
-			Player p=(Player)FifaEnvironment.Players.CloneId(player);
-			return p;
+			return (Player)FifaEnvironment.Players.CloneId(player);
 		}
 
         public Player RefreshPlayer(object sender, object obj)
@@ -190,22 +188,19 @@ namespace ManagerMaster
 			string source=m_CurrentPlayer.GetPhotoBaseFileName();
 			// The photo goes through the GUI export without the shared folder, unlike the textures
 			// below.
-			bool flag=FifaEnvironment.AskAndExportFromGui(source);
-			return flag;
+			return FifaEnvironment.AskAndExportFromGui(source);
 		}
 
 		private bool ImportTgaHairColorTexture(object sender, Tga tga)
 		{
 			// rimuovo la trasparenza
 			FshUtil.RemoveAlfaChannel(tga.Bitmap);
-			bool flag=m_CurrentPlayer.SetHairColorTexture(tga);
-			return flag;
+			return m_CurrentPlayer.SetHairColorTexture(tga);
 		}
 
 		private bool ImportTgaHairAlfaTexture(object sender, Tga tga)
 		{
-			bool flag=m_CurrentPlayer.SetHairAlfaTexture(tga);
-			return flag;
+			return m_CurrentPlayer.SetHairAlfaTexture(tga);
 		}
 
 		private bool ExportTgaHairColorTexture(object sender)
@@ -213,56 +208,48 @@ namespace ManagerMaster
 			string source=m_CurrentPlayer.HairColorTextureFileName();
 			// Passed by ref so the method can update it; a folder chosen here becomes the starting
 			// folder for the next texture export.
-			bool flag=FifaEnvironment.AskAndExportFromZdata(source, ref m_PlayerCurrentFolder);
-			return flag;
+			return FifaEnvironment.AskAndExportFromZdata(source, ref m_PlayerCurrentFolder);
 		}
 
 
 		private bool ExportTgaHairAlfaTexture(object sender)
 		{
 			string source=m_CurrentPlayer.HairAlfaTextureFileName();
-			bool flag=FifaEnvironment.AskAndExportFromZdata(source, ref m_PlayerCurrentFolder);
-			return flag;
+			return FifaEnvironment.AskAndExportFromZdata(source, ref m_PlayerCurrentFolder);
 		}
 		
 		// elimina hair colour texture
 		private bool DeleteHairColorTexture(object sender)
 		{
-			bool flag=m_CurrentPlayer.DeleteHairColorTexture();
-			return flag;
+			return m_CurrentPlayer.DeleteHairColorTexture();
 		}
 
 		// elimina hair alfa texture
 		private bool DeleteHairAlfaTexture(object sender)
 		{
-			bool flag=m_CurrentPlayer.DeleteHairAlfaTexture();
-			return flag;
+			return m_CurrentPlayer.DeleteHairAlfaTexture();
 		}
 
 		// face texture
 		private bool ImportFshFaceTexture(object sender, Fsh fsh)
 		{
-			bool flag=m_CurrentPlayer.SetFaceTexture(fsh);
-			return flag;
+			return m_CurrentPlayer.SetFaceTexture(fsh);
 		}
 
 		private bool ImportImageFaceTexture(object sender, Bitmap bitmap)
 		{
-			bool flag=m_CurrentPlayer.SetFaceTexture(bitmap);
-			return flag;
+			return m_CurrentPlayer.SetFaceTexture(bitmap);
 		}
 
 		private bool ExportFshFaceTexture(object sender)
 		{
 			string source=m_CurrentPlayer.FaceTextureFileName();
-			bool flag=FifaEnvironment.AskAndExportFromZdata(source, ref m_PlayerCurrentFolder);
-			return flag;
+			return FifaEnvironment.AskAndExportFromZdata(source, ref m_PlayerCurrentFolder);
 		}
 
 		private bool DeleteFaceTexture(object sender)
 		{
-			bool flag=m_CurrentPlayer.DeleteFaceTexture();
-			return flag;
+			return m_CurrentPlayer.DeleteFaceTexture();
 		}
 
 		public void Preset()
@@ -304,11 +291,10 @@ namespace ManagerMaster
 				comboInjury.Items.Clear();
 				for (int i=0; i<s_InjuryMap.Length;i++)
 				{ 
-					int str=s_InjuryMap[i];
 					// The combo index is not the injury type: entry i shows string 5712 +
 					// s_InjuryMap[i], so if s_InjuryMap[2] were 7, index 2 would show string 5719.
 					// LoadPlayerStats maps back by searching s_InjuryMap.
-					comboInjury.Items.Add(FifaEnvironment.Language.GetString(5712 + str));
+					comboInjury.Items.Add(FifaEnvironment.Language.GetString(5712 + s_InjuryMap[i]));
 				}
 			}
 			// monto eventuali nuove teams o free agents (o zero countries!) nei combo
