@@ -268,68 +268,63 @@ namespace ManagerMaster
         {
             // Accessory colours are stored 1-based, while the selector works with 0-based palette
             // indexes. A stored 3 opens at index 2, and picking index 4 stores 5.
-            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor1 - 1);
-            DialogResult d = p.ShowDialog();
+            FifaControls09.ColorSelector selector = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor1 - 1);
             // Cancel leaves both the stored colour and the swatch unchanged.
-            if (d == DialogResult.OK)
+            if (selector.ShowDialog() == DialogResult.OK)
             {
-                m_CurrentPlayer.m_accessorycolor1 = p.SelectedIndex + 1;
-                pictureColorAcc1.BackColor = p.SelectedColor;
+                m_CurrentPlayer.m_accessorycolor1 = selector.SelectedIndex + 1;
+                pictureColorAcc1.BackColor = selector.SelectedColor;
             }
             // A form shown with ShowDialog is not disposed when it closes, so it is disposed here.
-            p.Dispose();
+            selector.Dispose();
         }
 
         private void pictureColorAcc2_Click(object sender, EventArgs e)
         {
             // Same 1-based storage and 0-based selector index as accessory colour 1.
-            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor2 - 1);
-            DialogResult d = p.ShowDialog();
-            if (d == DialogResult.OK)
+            FifaControls09.ColorSelector selector = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor2 - 1);
+            if (selector.ShowDialog() == DialogResult.OK)
             {
-                m_CurrentPlayer.m_accessorycolor2 = p.SelectedIndex + 1;
-                pictureColorAcc2.BackColor = p.SelectedColor;
+                m_CurrentPlayer.m_accessorycolor2 = selector.SelectedIndex + 1;
+                pictureColorAcc2.BackColor = selector.SelectedColor;
             }
-            p.Dispose();
+            selector.Dispose();
         }
 
         private void pictureColorAcc3_Click(object sender, EventArgs e)
         {
             // Same 1-based storage and 0-based selector index as accessory colour 1.
-            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor3 - 1);
-            DialogResult d = p.ShowDialog();
-            if (d == DialogResult.OK)
+            FifaControls09.ColorSelector selector = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor3 - 1);
+            if (selector.ShowDialog() == DialogResult.OK)
             {
-                m_CurrentPlayer.m_accessorycolor3 = p.SelectedIndex + 1;
-                pictureColorAcc3.BackColor = p.SelectedColor;
+                m_CurrentPlayer.m_accessorycolor3 = selector.SelectedIndex + 1;
+                pictureColorAcc3.BackColor = selector.SelectedColor;
             }
-            p.Dispose();
+            selector.Dispose();
         }
 
         private void pictureColorAcc4_Click(object sender, EventArgs e)
         {
             // Same 1-based storage and 0-based selector index as accessory colour 1.
-            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor4 - 1);
-            DialogResult d = p.ShowDialog();
-            if (d == DialogResult.OK)
+            FifaControls09.ColorSelector selector = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor4 - 1);
+            if (selector.ShowDialog() == DialogResult.OK)
             {
-                m_CurrentPlayer.m_accessorycolor4 = p.SelectedIndex + 1;
-                pictureColorAcc4.BackColor = p.SelectedColor;
+                m_CurrentPlayer.m_accessorycolor4 = selector.SelectedIndex + 1;
+                pictureColorAcc4.BackColor = selector.SelectedColor;
             }
-            p.Dispose();
+            selector.Dispose();
         }
 
         private void pictureColorAcc5_Click(object sender, EventArgs e)
         {
             // Same 1-based storage and 0-based selector index as accessory colour 1.
-            FifaControls09.ColorSelector p = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor5 - 1);
-            DialogResult d = p.ShowDialog();
-            if (d == DialogResult.OK)
+            FifaControls09.ColorSelector selector = new FifaControls09.ColorSelector(c_AccPalette, m_CurrentPlayer.m_accessorycolor5 - 1);
+            if (selector.ShowDialog() == DialogResult.OK)
             {
-                m_CurrentPlayer.m_accessorycolor5 = p.SelectedIndex + 1;
-                pictureColorAcc5.BackColor = p.SelectedColor;
+                m_CurrentPlayer.m_accessorycolor5 = selector.SelectedIndex + 1;
+                pictureColorAcc5.BackColor = selector.SelectedColor;
             }
-            p.Dispose();
+            selector.Dispose();
         }
 
         private void numericShoes_ValueChanged(object sender, EventArgs e)
@@ -587,10 +582,10 @@ namespace ManagerMaster
         {
             // A null result means no model was chosen or the chosen file was rejected, and the
             // player is left unchanged.
-            string S = FifaEnvironment.BrowseAndCheckModel(ref m_PlayerCurrentFolder);
-            if (S == null)
+            string fileName = FifaEnvironment.BrowseAndCheckModel(ref m_PlayerCurrentFolder);
+            if (fileName == null)
                 return;
-            m_CurrentPlayer.SetHeadModel(S);
+            m_CurrentPlayer.SetHeadModel(fileName);
             // The face is reloaded so the new head model shows at once.
             LoadPlayerFace();
         }
@@ -600,10 +595,10 @@ namespace ManagerMaster
             // Export runs only for a player-specific head model with a known file name.
             if (m_CurrentPlayer.HasSpecificHeadModel)
             {
-                string M = m_CurrentPlayer.SpecificHeadModelFileName();
-                if (M != null)
+                string fileName = m_CurrentPlayer.SpecificHeadModelFileName();
+                if (fileName != null)
                 {
-                    FifaEnvironment.AskAndExportFromZdata(M, ref m_PlayerCurrentFolder);
+                    FifaEnvironment.AskAndExportFromZdata(fileName, ref m_PlayerCurrentFolder);
                 }
             }
         }
@@ -674,19 +669,19 @@ namespace ManagerMaster
 
         private void toolPhoto_Click(object sender, System.EventArgs e)
         {
-            Bitmap b = viewer3D.Photo();
+            Bitmap snapshot = viewer3D.Photo();
             // A 224 by 200 area starting at (16, 15) of the 3D snapshot is mapped onto the 100 by
             // 84 area at the top-left corner of the portrait.
-            Rectangle r1 = new Rectangle(16, 15, 224, 200);
-            Rectangle r2 = new Rectangle(0, 0, 100, 84);
+            Rectangle sourceArea = new Rectangle(16, 15, 224, 200);
+            Rectangle photoArea = new Rectangle(0, 0, 100, 84);
             // The background is made transparent before the copy, so the portrait carries the
             // transparency.
-            b = FifaUtil.MakeAutoTransparent(b);
+            snapshot = FifaUtil.MakeAutoTransparent(snapshot);
             // A new 32bpp ARGB bitmap starts fully transparent, so everything outside the 100 by
             // 84 area stays transparent.
-            Bitmap d = new Bitmap(128, 128, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
-            FifaUtil.RemapRectangle(b, r1, d, r2);
-            m_CurrentPlayer.SetPhoto(d);
+            Bitmap photo = new Bitmap(128, 128, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            FifaUtil.RemapRectangle(snapshot, sourceArea, photo, photoArea);
+            m_CurrentPlayer.SetPhoto(photo);
         }
 
         private void numericAppearancesLeague_ValueChanged(object sender, EventArgs e)
