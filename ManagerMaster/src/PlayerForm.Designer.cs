@@ -645,7 +645,7 @@ namespace ManagerMaster
             this.checkAmbition.Name = "checkAmbition";
             this.checkAmbition.Text = "Ambition";
             this.checkAmbition.AutoSize = true;
-            this.checkAmbition.CheckedChanged += new EventHandler(this.checkAmbitionn_CheckedChanged);
+            this.checkAmbition.CheckedChanged += new EventHandler(this.checkAmbition_CheckedChanged);
             this.checkLowconcentration.Location = new Point(10, 239);
             this.checkLowconcentration.Name = "checkLowconcentration";
             this.checkLowconcentration.Text = "Low concentration";
@@ -1004,7 +1004,7 @@ namespace ManagerMaster
             this.numericPhysicalSkills.Name = "numericPhysicalSkills";
             this.numericPhysicalSkills.Size = new Size(60, 20);
             this.numericPhysicalSkills.Maximum = 99;
-            this.numericPhysicalSkills.ValueChanged += new EventHandler(this.numericGenericSkills_ValueChanged);
+            this.numericPhysicalSkills.ValueChanged += new EventHandler(this.numericPhysicalSkills_ValueChanged);
             this.labelAcceleration.Location = new Point(6, 50);
             this.labelAcceleration.Name = "labelAcceleration";
             this.labelAcceleration.Text = "Acceleration 0";

@@ -427,7 +427,7 @@ namespace ManagerMaster
             m_CurrentPlayer.m_adaptability = checkAdaptability.Checked;
         }
 
-        private void checkAmbitionn_CheckedChanged(object sender, EventArgs e)
+        private void checkAmbition_CheckedChanged(object sender, EventArgs e)
         {
             m_CurrentPlayer.m_ambition = checkAmbition.Checked;
         }

@@ -440,7 +440,7 @@ namespace ManagerMaster
 			}
 		}
 
-		private void numericGenericSkills_ValueChanged(object sender, EventArgs e)
+		private void numericPhysicalSkills_ValueChanged(object sender, EventArgs e)
 		{
 			if (m_AttributesSema)
 			{
