@@ -64,7 +64,7 @@ namespace ManagerMaster
 		{
 			LoadPlayer(m_CurrentPlayer);
 		}
-        #region Others Tab
+        #region Skills Tab
 
         /// <summary>
         /// Copies traits, attribute sliders, group averages and the other character values from
