@@ -560,10 +560,10 @@ namespace FaceDesignMaster09
             // Copy texture file in the temp diectory
             for (int i = 0; i < 4; i++)
             {
-                string model_dir = FifaEnvironment.LaunchDir + @"\" + m_TargetTextureFileNames[i];
-                string temp_dir = FifaEnvironment.TempFolder + @"\" + m_TargetTextureFileNames[i];
-                if (File.Exists(model_dir))
-                    File.Copy(model_dir, temp_dir, true);
+                string modelTextureFileName = FifaEnvironment.LaunchDir + @"\" + m_TargetTextureFileNames[i];
+                string tempTextureFileName = FifaEnvironment.TempFolder + @"\" + m_TargetTextureFileNames[i];
+                if (File.Exists(modelTextureFileName))
+                    File.Copy(modelTextureFileName, tempTextureFileName, true);
             }
             
             m_BaseHead = m_TargetHead.Clone();
