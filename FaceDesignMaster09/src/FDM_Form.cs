@@ -275,8 +275,7 @@ namespace FaceDesignMaster09
 
             browserDialog.SelectedPath = FifaEnvironment.RootDir;
 
-            DialogResult dialogResult = browserDialog.ShowDialog();
-            if (dialogResult != DialogResult.OK)
+            if (browserDialog.ShowDialog() != DialogResult.OK)
             {
                 return false;
             }
@@ -1290,8 +1289,7 @@ namespace FaceDesignMaster09
 
             // The chosen folder is remembered and becomes the initial folder for later dialogs.
             m_CurrentFolder = Path.GetDirectoryName(saveFileDialog.FileName);
-            bool done = m_TargetHairColorTextureTga.Save(saveFileDialog.FileName);
-            return done;
+            return m_TargetHairColorTextureTga.Save(saveFileDialog.FileName);
         }
 
         private bool ExportTgaHairAlfaTexture(System.Object sender)
@@ -1311,8 +1309,7 @@ namespace FaceDesignMaster09
             }
 
             m_CurrentFolder = Path.GetDirectoryName(saveFileDialog.FileName);
-            bool done = m_TargetHairAlfaTextureTga.Save(saveFileDialog.FileName);
-            return done;
+            return m_TargetHairAlfaTextureTga.Save(saveFileDialog.FileName);
         }
 
         public void BuildHairPartsTextures()
@@ -1447,11 +1444,9 @@ namespace FaceDesignMaster09
             m_RealPicture = bitmap;
             if (m_RealPicture != null)
             {
-                string filePathName;
                 // The photo is kept on disk under a fixed name in the temp folder. A null bitmap
                 // leaves the previous file in place.
-                filePathName = FifaEnvironment.TempFolder + @"\" + "Real.bmp";
-                m_RealPicture.Save(filePathName);
+                m_RealPicture.Save(FifaEnvironment.TempFolder + @"\" + "Real.bmp");
             }
             return true;
         }
@@ -1462,9 +1457,7 @@ namespace FaceDesignMaster09
             m_RealPicture = bitmap;
             if (m_RealPicture != null)
             {
-                string filePathName;
-                filePathName = FifaEnvironment.TempFolder + @"\" + "Real.bmp";
-                m_RealPicture.Save(filePathName);
+                m_RealPicture.Save(FifaEnvironment.TempFolder + @"\" + "Real.bmp");
             }
             return true;
         }
@@ -1475,10 +1468,8 @@ namespace FaceDesignMaster09
             m_BaseFaceTexture = bitmap;
             if (m_BaseFaceTexture != null)
             {
-                string filePathName;
                 // Same rule as Real.bmp, for the base face texture file.
-                filePathName = FifaEnvironment.TempFolder + @"\" + "tp01.bmp";
-                m_BaseFaceTexture.Save(filePathName);
+                m_BaseFaceTexture.Save(FifaEnvironment.TempFolder + @"\" + "tp01.bmp");
             }
             return true;
         }
@@ -1489,9 +1480,7 @@ namespace FaceDesignMaster09
             m_BaseFaceTexture = bitmap;
             if (m_BaseFaceTexture != null)
             {
-                string filePathName;
-                filePathName = FifaEnvironment.TempFolder + @"\" + "tp01.bmp";
-                m_BaseFaceTexture.Save(filePathName);
+                m_BaseFaceTexture.Save(FifaEnvironment.TempFolder + @"\" + "tp01.bmp");
             }
             return true;
         }
@@ -1519,8 +1508,7 @@ namespace FaceDesignMaster09
 
         private void buttonSnapshot_Click(object sender, System.EventArgs e)
         {
-            Bitmap bmp = viewer3DFaceTexture.Photo();
-            pictureFinalFace.BackgroundImage = bmp;
+            pictureFinalFace.BackgroundImage = viewer3DFaceTexture.Photo();
         }
 
         private void pictureFinalFace_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -1605,8 +1593,7 @@ namespace FaceDesignMaster09
         {
             // The final face becomes the target face. ImportImageFaceTexture then saves it to slot
             // 1, updates the 08 button and reloads the 3D view.
-            Bitmap face = (Bitmap)pictureFinalFace.BackgroundImage;
-            m_TargetFaceTexture = face;
+            m_TargetFaceTexture = (Bitmap)pictureFinalFace.BackgroundImage;
             viewer2DFaceTexture.Picture = m_TargetFaceTexture;
             ImportImageFaceTexture(null, m_TargetFaceTexture);
         }
