@@ -1296,7 +1296,7 @@ namespace FaceDesignMaster09
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Filter = "tga files (*.tga)|*.tga";
-            saveFileDialog.InitialDirectory = m_CurrentFolder != null ? m_CurrentFolder : FifaEnvironment.ExportFolder; ;
+            saveFileDialog.InitialDirectory = m_CurrentFolder != null ? m_CurrentFolder : FifaEnvironment.ExportFolder;
             saveFileDialog.FilterIndex = 1;
             saveFileDialog.Title = "Save tga image";
             saveFileDialog.DefaultExt = "tga";
