@@ -1418,24 +1418,24 @@ namespace FaceDesignMaster09
 
         private void SaveModelFile(Head3D head)
         {
-            SaveFileDialog saveFileDialog01 = new SaveFileDialog();
-            saveFileDialog01.Filter = "model files (*.o)|*.o";
-            saveFileDialog01.InitialDirectory = m_CurrentFolder != null ? m_CurrentFolder : FifaEnvironment.ExportFolder;
-            saveFileDialog01.FilterIndex = 1;
-            saveFileDialog01.Title = "Save Model File";
-            saveFileDialog01.OverwritePrompt = true;
-            saveFileDialog01.RestoreDirectory = true;
-            saveFileDialog01.DefaultExt = "o";
-            if (saveFileDialog01.ShowDialog() != DialogResult.OK)
+            SaveFileDialog modelSaveDialog = new SaveFileDialog();
+            modelSaveDialog.Filter = "model files (*.o)|*.o";
+            modelSaveDialog.InitialDirectory = m_CurrentFolder != null ? m_CurrentFolder : FifaEnvironment.ExportFolder;
+            modelSaveDialog.FilterIndex = 1;
+            modelSaveDialog.Title = "Save Model File";
+            modelSaveDialog.OverwritePrompt = true;
+            modelSaveDialog.RestoreDirectory = true;
+            modelSaveDialog.DefaultExt = "o";
+            if (modelSaveDialog.ShowDialog() != DialogResult.OK)
             {
-                saveFileDialog01.Dispose();
+                modelSaveDialog.Dispose();
                 return;
             }
 
-            m_CurrentFolder = Path.GetDirectoryName(saveFileDialog01.FileName);
+            m_CurrentFolder = Path.GetDirectoryName(modelSaveDialog.FileName);
            
-            head.SaveSpecificModel(saveFileDialog01.FileName);
-            saveFileDialog01.Dispose();
+            head.SaveSpecificModel(modelSaveDialog.FileName);
+            modelSaveDialog.Dispose();
         }
 
         private bool RealImageImport(System.Object sender, System.Drawing.Bitmap bitmap)
@@ -1762,27 +1762,27 @@ namespace FaceDesignMaster09
 
         public string BrowseAndCheckModel()
         {
-            OpenFileDialog openFileDialog01 = new OpenFileDialog();
-            openFileDialog01.CheckFileExists = true;
-            openFileDialog01.Multiselect = false;
-            openFileDialog01.InitialDirectory = m_CurrentFolder != null ? m_CurrentFolder : FifaEnvironment.TempFolder;
+            OpenFileDialog modelOpenDialog = new OpenFileDialog();
+            modelOpenDialog.CheckFileExists = true;
+            modelOpenDialog.Multiselect = false;
+            modelOpenDialog.InitialDirectory = m_CurrentFolder != null ? m_CurrentFolder : FifaEnvironment.TempFolder;
             // Only files named m228__*.o are listed. Without a remembered folder the dialog starts
             // in the temp folder.
-            openFileDialog01.Filter = "3D model files (*.o)|m228__*.o";
-            openFileDialog01.FilterIndex = 1;
-            openFileDialog01.Title = "Open 3D Model file";
-            if (openFileDialog01.ShowDialog() != DialogResult.OK)
+            modelOpenDialog.Filter = "3D model files (*.o)|m228__*.o";
+            modelOpenDialog.FilterIndex = 1;
+            modelOpenDialog.Title = "Open 3D Model file";
+            if (modelOpenDialog.ShowDialog() != DialogResult.OK)
             {
-                openFileDialog01.Dispose();
+                modelOpenDialog.Dispose();
                 return null;
             }
 
-            string fileName = openFileDialog01.FileName;
+            string fileName = modelOpenDialog.FileName;
 
 
             m_CurrentFolder = Path.GetDirectoryName(fileName);
             
-            openFileDialog01.Dispose();
+            modelOpenDialog.Dispose();
 
             return fileName;
         }
@@ -1804,24 +1804,24 @@ namespace FaceDesignMaster09
 
         private Bitmap BrowseAndCheckBitmap()
         {
-            OpenFileDialog openFileDialog01 = new OpenFileDialog();
-            openFileDialog01.CheckFileExists = true;
-            openFileDialog01.Multiselect = false;
-            openFileDialog01.InitialDirectory = m_CurrentFolder;
-            openFileDialog01.RestoreDirectory = true;
-            openFileDialog01.Filter = "Image Files (*.bmp;*.png)|*.bmp;*.png";
-            openFileDialog01.FilterIndex = 1;
-            openFileDialog01.Title = "Open Image File";
-            if (openFileDialog01.ShowDialog() != DialogResult.OK)
+            OpenFileDialog imageOpenDialog = new OpenFileDialog();
+            imageOpenDialog.CheckFileExists = true;
+            imageOpenDialog.Multiselect = false;
+            imageOpenDialog.InitialDirectory = m_CurrentFolder;
+            imageOpenDialog.RestoreDirectory = true;
+            imageOpenDialog.Filter = "Image Files (*.bmp;*.png)|*.bmp;*.png";
+            imageOpenDialog.FilterIndex = 1;
+            imageOpenDialog.Title = "Open Image File";
+            if (imageOpenDialog.ShowDialog() != DialogResult.OK)
             {
-                openFileDialog01.Dispose();
+                imageOpenDialog.Dispose();
                 return null;
             }
 
-            string fileName = openFileDialog01.FileName;
+            string fileName = imageOpenDialog.FileName;
 
             m_CurrentFolder = Path.GetDirectoryName(fileName);
-            openFileDialog01.Dispose();
+            imageOpenDialog.Dispose();
 
 
             // GDI+ keeps the image file locked for as long as a Bitmap read from it is alive, so
