@@ -23,20 +23,20 @@ namespace SoundMaster
 				return null;
 
 			// SX specific
-			string asf = Path.GetFileNameWithoutExtension(fullAsfName);
+			string baseName = Path.GetFileNameWithoutExtension(fullAsfName);
 
-			string asf08 = asf + ".asf";
-			string wav = asf + ".wav";
+			string asf = baseName + ".asf";
+			string wav = baseName + ".wav";
 
 			// Input and output are named after the source file, so two sources with the same base
 			// name in different folders share these working files.
-			string asf08FullName = m_LaunchDir + @"\" + asf08;
+			string asfFullName = m_LaunchDir + @"\" + asf;
 			string wavFullName = m_LaunchDir + @"\" + wav;
 			string resultFullName = m_ExportFolder + @"\" + wav;
 			
 			// The copy is skipped when the source is already the working file in m_LaunchDir,
 			// since copying a file onto itself would fail.
-			if(fullAsfName != asf08FullName) File.Copy(fullAsfName, asf08FullName, true);
+			if(fullAsfName != asfFullName) File.Copy(fullAsfName, asfFullName, true);
 
 			processSX.StartInfo.WorkingDirectory = m_LaunchDir;
 			processSX.StartInfo.FileName = "sx";
@@ -44,7 +44,7 @@ namespace SoundMaster
 			processSX.StartInfo.UseShellExecute = false;
 			// Example: for a source "abc.asf" the arguments are "-wave abc.asf -=abc.wav", with
 			// both files relative to WorkingDirectory.
-			processSX.StartInfo.Arguments = "-wave " + asf08 + " -=" + wav;
+			processSX.StartInfo.Arguments = "-wave " + asf + " -=" + wav;
 			processSX.StartInfo.RedirectStandardOutput = false;
 
 			processSX.Start();
@@ -53,7 +53,7 @@ namespace SoundMaster
 
 			// The working copies are removed and only the wave in the export folder is kept. The
 			// returned path is that export copy, not the file in m_LaunchDir.
-			File.Delete(asf08FullName);
+			File.Delete(asfFullName);
 			File.Copy(wavFullName, resultFullName, true);
 			File.Delete(wavFullName);
 
@@ -112,12 +112,12 @@ namespace SoundMaster
 			string commnName = Path.GetFileNameWithoutExtension(m_CommentaryHeader.Name);
 			// Example: header name "abc.hdr" with sample index 3 gives "abc_Sample_3.wav", the
 			// same name ExportSample produces.
-			string asf = commnName + "_Sample_" + ix.ToString() + ".wav";
+			string wav = commnName + "_Sample_" + ix.ToString() + ".wav";
 			
 			string fullFileName;
 			fullFileName = null;
 
-			string resultFullName = m_ExportFolder + @"\" + asf;
+			string resultFullName = m_ExportFolder + @"\" + wav;
 			File.Copy(fileName, resultFullName, true);
 			fullFileName = ConvertWavToAsf(resultFullName);
 

@@ -979,14 +979,14 @@ namespace SoundMaster
 				string sngName = m_LaunchDir + "\\" + localCopy;
 
 				File.Copy( fileName, sngName, true );
-				string wavName = this.ConvertWavToAsf(sngName);
+				string asfName = this.ConvertWavToAsf(sngName);
 				File.Delete( sngName );
 
 				localCopy = m_AudioFolder + "\\" + baseName + ".sng";
-				if (wavName != null)
+				if (asfName != null)
 				{
-					File.Copy(wavName, localCopy, true);
-					File.Delete(wavName);
+					File.Copy(asfName, localCopy, true);
+					File.Delete(asfName);
 					statusBar.Text = fileName + " imported as " + baseName + ".sng";
 				}
 				else
