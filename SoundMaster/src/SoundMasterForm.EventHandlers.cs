@@ -506,31 +506,31 @@ namespace SoundMaster
 				return false;
 			}
 
-			int ix = 0;
-			string s = null;
+			int targetId = 0;
+			string targetName = null;
 
-			FifaLibrary09.IdObject id = (FifaLibrary09.IdObject)(comboSearch.SelectedItem);
+			FifaLibrary09.IdObject target = (FifaLibrary09.IdObject)(comboSearch.SelectedItem);
 
 			switch(m_CommentaryHeader.TargetType)
 			{
 				case ETargetType.Player:
 					// The match is on the runtime type name, so a subclass with another name is
 					// rejected.
-					if(id.GetType().Name != "Player")
+					if(target.GetType().Name != "Player")
 					{
 						statusBar.Text = "Unable to complete the operation";
 						return false;
 					}
 					break;
 				case ETargetType.Team:
-					if(id.GetType().Name != "Team")
+					if(target.GetType().Name != "Team")
 					{
 						statusBar.Text = "Unable to complete the operation";
 						return false;
 					}
 					break;
 				case ETargetType.Stadium:
-					if(id.GetType().Name != "Stadium")
+					if(target.GetType().Name != "Stadium")
 					{
 						statusBar.Text = "Unable to complete the operation";
 						return false;
@@ -540,14 +540,14 @@ namespace SoundMaster
 					break;
 			}
 
-			ix = id.Id;
-			s = id.ToString();
+			targetId = target.Id;
+			targetName = target.ToString();
 
 			string nameRadix = null;
 			// Get the correct Name Radix (4* padded integer)
 			nameRadix = m_CommentaryHeader.GetNameRadix();
 			// Get the Pad
-			string pad = m_CommentaryHeader.IntToPadString(ix);
+			string pad = m_CommentaryHeader.IntToPadString(targetId);
 
 			string headFile = m_ExportFolder + @"\" + nameRadix + pad;
 
@@ -566,9 +566,9 @@ namespace SoundMaster
 			m_DatBig.ImportNewFile(datFile,false);
 
 			CommentaryHeader newCh = m_CommentaryHeader.Clone();
-			newCh.TargetId = ix;
-			newCh.TargetName = s;
-			newCh.TargetObject = id;
+			newCh.TargetId = targetId;
+			newCh.TargetName = targetName;
+			newCh.TargetObject = target;
 
 			fName = null;
 			fName = Path.GetFileName(hdrFile);
@@ -1122,8 +1122,8 @@ namespace SoundMaster
 				return;
 
 			IdObject id = null;
-			int ix = 0;
-			string s;
+			int chantId = 0;
+			string regionName;
 			ListViewItem lvi;
 			int index = comboChantType.SelectedIndex;
 
@@ -1133,24 +1133,24 @@ namespace SoundMaster
 					id = (IdObject)comboIdentifier.SelectedItem;
 					if(id == null)
 						return;
-					ix = id.Id;
+					chantId = id.Id;
 					break;
 				case 1: //Region
-					s = (string)comboIdentifier.SelectedItem;
+					regionName = (string)comboIdentifier.SelectedItem;
 					// Regions are listed by name; the id is looked up from that name.
-					ix = m_Regions.GetId(s);
+					chantId = m_Regions.GetId(regionName);
 					break;
 				case 2: //Player
 					id = (IdObject)comboIdentifier.SelectedItem;
 					if(id == null)
 						return;
-					ix = id.Id;
+					chantId = id.Id;
 					break;
 				case 3: //League
 					id = (IdObject)comboIdentifier.SelectedItem;
 					if(id == null)
 						return;
-					ix = id.Id;
+					chantId = id.Id;
 					break;
 				default:
 					break;
@@ -1158,9 +1158,9 @@ namespace SoundMaster
 
 			// The row is rebuilt only when the id actually changes, which avoids loops when the
 			// combo is set by code.
-			if(m_ChantHeader.Id != ix)
+			if(m_ChantHeader.Id != chantId)
 			{
-				m_ChantHeader.Id = ix;
+				m_ChantHeader.Id = chantId;
 				lvi = m_ChantHeader.ConvertToListViewItem();
 				lvi.Selected = true;
 				listChants.Sorting = SortOrder.None;
@@ -1175,33 +1175,33 @@ namespace SoundMaster
 			if(m_ChantHeader == null)
 				return;
 
-			string s = (string)comboEvent.SelectedItem;
+			string eventName = (string)comboEvent.SelectedItem;
 			// Stays 0 when the chant type index matches none of the cases.
-			EChantEvent ix = 0;
+			EChantEvent chantEvent = 0;
 			int index = comboChantType.SelectedIndex;
 			ListViewItem lvi;
 
 			switch(index)
 			{
 				case 0: //Team
-					ix = (EChantEvent)m_TeamEvents.GetId(s);
+					chantEvent = (EChantEvent)m_TeamEvents.GetId(eventName);
 					break;
 				case 1: //Region
-					ix = (EChantEvent)m_RegionEvents.GetId(s);
+					chantEvent = (EChantEvent)m_RegionEvents.GetId(eventName);
 					break;
 				case 2: //Player
-					ix = (EChantEvent)m_PlayerEvents.GetId(s);
+					chantEvent = (EChantEvent)m_PlayerEvents.GetId(eventName);
 					break;
 				case 3: //League
-					ix = (EChantEvent)m_LeagueEvents.GetId(s);
+					chantEvent = (EChantEvent)m_LeagueEvents.GetId(eventName);
 					break;
 				default:
 					break;
 			}
 
-			if(m_ChantHeader.Event != ix)
+			if(m_ChantHeader.Event != chantEvent)
 			{
-				m_ChantHeader.Event = ix;
+				m_ChantHeader.Event = chantEvent;
 				lvi = m_ChantHeader.ConvertToListViewItem();
 				lvi.Selected = true;
 				index = listChants.SelectedIndices[0];

@@ -256,7 +256,7 @@ namespace SoundMaster
 			this.comboChantType.SelectedIndex = (int)cHeader.ChantType - 1;
 			
 			int chantType = this.comboChantType.SelectedIndex;
-			string uname = null;
+			string identifierName = null;
 			switch (chantType)
 			{
 				 
@@ -272,7 +272,7 @@ namespace SoundMaster
 						cHeader.Id = team.Id;
 					}
 					this.comboIdentifier.SelectedItem = team;
-					uname = this.comboIdentifier.SelectedItem.ToString();
+					identifierName = this.comboIdentifier.SelectedItem.ToString();
 					this.comboEvent.SelectedItem = cHeader.Event.ToString();
 					break;
 				
@@ -285,11 +285,11 @@ namespace SoundMaster
 					this.comboIdentifier.SelectedItem = FifaEnvironment.Players.SearchId(cHeader.Id);
 					if (this.comboIdentifier.SelectedItem != null)
 					{
-						uname = this.comboIdentifier.SelectedItem.ToString();
+						identifierName = this.comboIdentifier.SelectedItem.ToString();
 					}
 					else
 					{
-						uname = "Undefined";
+						identifierName = "Undefined";
 					}
 					this.comboEvent.SelectedItem = cHeader.Event.ToString();
 					break;
@@ -297,16 +297,16 @@ namespace SoundMaster
 				case 3: // league
 					this.comboIdentifier.SelectedItem = FifaEnvironment.Leagues.SearchId(cHeader.Id);
 					if (this.comboIdentifier.SelectedItem != null)
-						uname = this.comboIdentifier.SelectedItem.ToString();
+						identifierName = this.comboIdentifier.SelectedItem.ToString();
 					else
-						uname = "Undefined";
+						identifierName = "Undefined";
 					this.comboEvent.SelectedItem = cHeader.Event.ToString();
 					break;
 			}
 			
 			// The player and league branches set "Undefined" when no player or league matches the
 			// id. The identifier text is then left blank.
-			if (uname == "Undefined")
+			if (identifierName == "Undefined")
 			{
 				comboIdentifier.Text = "";
 			}
