@@ -597,8 +597,8 @@ namespace SoundMaster
 				case 0:  //"Sound search starting with this ... " no ending ' '
 					while (true)
 					{
-						CommentaryHeader commentaryHeaderA = (CommentaryHeader)listSpeech.Items[currentIndex];
-						if (commentaryHeaderA.TargetName.StartsWith(tagName))
+						CommentaryHeader commentaryHeader = (CommentaryHeader)listSpeech.Items[currentIndex];
+						if (commentaryHeader.TargetName.StartsWith(tagName))
 						{
 							listSpeech.SelectedIndex = currentIndex;
 							listSpeech.TopIndex = currentIndex;
@@ -617,8 +617,8 @@ namespace SoundMaster
 					tagName += " ";  // add ' ' to the end of the searched text
 					while (true)
 					{
-						CommentaryHeader commentaryHeaderB = (CommentaryHeader)listSpeech.Items[currentIndex];
-						if (commentaryHeaderB.TargetName.Contains(tagName))
+						CommentaryHeader commentaryHeader = (CommentaryHeader)listSpeech.Items[currentIndex];
+						if (commentaryHeader.TargetName.Contains(tagName))
 						{
 							listSpeech.SelectedIndex = currentIndex;
 							listSpeech.TopIndex = currentIndex;
@@ -637,8 +637,8 @@ namespace SoundMaster
 					tagName += " ";
 					while (true)
 					{
-						CommentaryHeader commentaryHeaderC = (CommentaryHeader)listSpeech.Items[currentIndex];
-						if (commentaryHeaderC.TargetName.StartsWith(tagName))
+						CommentaryHeader commentaryHeader = (CommentaryHeader)listSpeech.Items[currentIndex];
+						if (commentaryHeader.TargetName.StartsWith(tagName))
 						{
 							listSpeech.SelectedIndex = currentIndex;
 							listSpeech.TopIndex = currentIndex;
@@ -656,8 +656,8 @@ namespace SoundMaster
 				case 3:    // "Targets containing this ... ", no starting or ending ' '
 					while (true)
 					{
-						CommentaryHeader commentaryHeaderD = (CommentaryHeader)listSpeech.Items[currentIndex];
-						if (commentaryHeaderD.TargetName.Contains(tagName))
+						CommentaryHeader commentaryHeader = (CommentaryHeader)listSpeech.Items[currentIndex];
+						if (commentaryHeader.TargetName.Contains(tagName))
 						{
 							listSpeech.SelectedIndex = currentIndex;
 							listSpeech.TopIndex = currentIndex;
@@ -839,10 +839,10 @@ namespace SoundMaster
 										continue;
 									break;
 								case ETargetType.Team:
-									Team teamA = (Team)commentaryHeader.TargetObject;
-									if (teamA == null)
+									Team team = (Team)commentaryHeader.TargetObject;
+									if (team == null)
 										continue;
-									if (teamA.m_Country != m_FilterBy)
+									if (team.m_Country != m_FilterBy)
 										continue;
 									break;
 								default:
@@ -854,17 +854,17 @@ namespace SoundMaster
 							switch (commentaryHeader.TargetType)
 							{
 								case ETargetType.Player:
-									Player teamFilterPlayer = (Player)commentaryHeader.TargetObject;
-									if (teamFilterPlayer == null)
+									Player player = (Player)commentaryHeader.TargetObject;
+									if (player == null)
 										continue;
-									if (!teamFilterPlayer.IsPlayingFor((Team)m_FilterBy))
+									if (!player.IsPlayingFor((Team)m_FilterBy))
 										continue;
 									break;
 								case ETargetType.Team:
-									Team teamB = (Team)commentaryHeader.TargetObject;
-									if (teamB == null)
+									Team team = (Team)commentaryHeader.TargetObject;
+									if (team == null)
 										continue;
-									if (teamB != m_FilterBy)
+									if (team != m_FilterBy)
 										continue;
 									break;
 								default:
@@ -875,18 +875,18 @@ namespace SoundMaster
 						{
 							if (commentaryHeader.TargetType != ETargetType.Player)
 								continue;
-							Player playerFilterPlayer = (Player)commentaryHeader.TargetObject;
-							if (playerFilterPlayer == null)
+							Player player = (Player)commentaryHeader.TargetObject;
+							if (player == null)
 								continue;
-							if (playerFilterPlayer != m_FilterBy)
+							if (player != m_FilterBy)
 								continue;
 						}
 						else if (m_FilterType.Name == "Stadium")
 						{
 							if (commentaryHeader.TargetType != ETargetType.StadiumName)
 								continue;
-							Stadium playerFilterStadium = (Stadium)commentaryHeader.TargetObject;
-							if (playerFilterStadium == null || playerFilterStadium != m_FilterBy)
+							Stadium stadium = (Stadium)commentaryHeader.TargetObject;
+							if (stadium == null || stadium != m_FilterBy)
 								continue;
 						}
 					}
