@@ -570,19 +570,15 @@ namespace SoundMaster
 			newCh.TargetName = targetName;
 			newCh.TargetObject = target;
 
-			fName = null;
-			fName = Path.GetFileName(hdrFile);
 			// The header's Name has no extension.
 			fName = Path.GetFileNameWithoutExtension(hdrFile);
 			newCh.Name = fName;
-			fName = null;
-			fName = Path.GetFileName(datFile);
 
 			newCh.Save(hdrFile);
 			m_HdrBig.ImportNewFile(hdrFile, false);
 			// The archived entry, not the exported file, is linked to the new header, so later
 			// saves go to the archive.
-			FifaLibrary09.FifaFile headArchivedFile = (FifaLibrary09.FifaFile)m_HdrBig.GetArchivedFile(Path.GetFileName(hdrFile));
+			FifaLibrary09.FifaFile headArchivedFile = m_HdrBig.GetArchivedFile(Path.GetFileName(hdrFile));
 			newCh.theFifaFile = headArchivedFile;
 
 			if(headArchivedFile == null)
@@ -825,8 +821,6 @@ namespace SoundMaster
 
 			int i = m_AudioBig.GetArchivedFileIndex(m_HdrBigFileName);
 
-			FifaLibrary09.FifaFile commHeadFile = m_AudioBig.GetArchivedFile(m_HdrBigFileName);
-
 			if(i == -1)
 			{
 				m_UserMessages.ShowMessage(10022);
@@ -903,7 +897,6 @@ namespace SoundMaster
 			}
 
 			int i = m_AudioBig.GetArchivedFileIndex(m_HdrBigFileName);
-			FifaLibrary09.FifaFile commHeadFile = m_AudioBig.GetArchivedFile(m_HdrBigFileName);
 
 			if(i == -1)
 			{
@@ -1081,7 +1074,6 @@ namespace SoundMaster
 				index = listChants.SelectedIndices[0];
 				// Sorting is turned off before reinserting, so the rebuilt row stays at its old
 				// index instead of being re-sorted.
-				listChants.Sorting = SortOrder.None;
 				listChants.Sorting = SortOrder.None;
 				listChants.SelectedItems[0].Remove();
 				listChants.Items.Insert(index,lvi);
