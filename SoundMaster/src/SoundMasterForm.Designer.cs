@@ -1609,7 +1609,7 @@ namespace SoundMaster
             this.editSongToolStripMenuItem.Name = "editSongToolStripMenuItem";
             this.editSongToolStripMenuItem.Size = new System.Drawing.Size(144, 22);
             this.editSongToolStripMenuItem.Text = "Edit Song";
-            this.editSongToolStripMenuItem.Click += new System.EventHandler(this.menuEditSonh_Click);
+            this.editSongToolStripMenuItem.Click += new System.EventHandler(this.menuEditSong_Click);
             // 
             // menuOptions
             // 
@@ -1749,7 +1749,7 @@ namespace SoundMaster
             this.textRootFolder.BackColor = System.Drawing.Color.White;
             this.textRootFolder.Name = "textRootFolder";
             this.textRootFolder.Size = new System.Drawing.Size(520, 25);
-            this.textRootFolder.TextChanged += new System.EventHandler(this.textAudioFolder_TextChanged);
+            this.textRootFolder.TextChanged += new System.EventHandler(this.textRootFolder_TextChanged);
             // 
             // buttonBrowse
             // 

@@ -930,7 +930,7 @@ namespace SoundMaster
 		//**************************************************************************************
 		// Environment Event Handlers
 		//**************************************************************************************
-		private void textAudioFolder_TextChanged(object sender, System.EventArgs e)
+		private void textRootFolder_TextChanged(object sender, System.EventArgs e)
 		{
 			// Both the environment root and the audio folder follow textRootFolder. The audio
 			// folder is always "<root>\data\audio".

@@ -150,7 +150,7 @@ namespace SoundMaster
 			ImportSong();
 		}
 
-		private void menuEditSonh_Click(object sender, EventArgs e)
+		private void menuEditSong_Click(object sender, EventArgs e)
 		{
 			EditSong();
 		}
