@@ -374,10 +374,10 @@ namespace SoundMaster
 			if(m_ChantHeader == null || comboChantNames.SelectedItem == null)
 				return;
 
-			string s = (string)comboChantNames.SelectedItem;
-			if(m_ChantHeader.Name != s)
+			string chantName = (string)comboChantNames.SelectedItem;
+			if(m_ChantHeader.Name != chantName)
 			{
-				m_ChantHeader.Name = s;
+				m_ChantHeader.Name = chantName;
 				ListViewItem lvi = m_ChantHeader.ConvertToListViewItem();
 				lvi.Selected = true;
 				// The list item is rebuilt from the header and put back at the same index, so the
